@@ -132,13 +132,12 @@ public class MainMenuGui : MonoBehaviour {
 		
 		counter=0;
 		
-		// Button textures must be chosen before the first OnGUI. This call also saves English when
-		// the device language is not Spanish or French.
+		// Button textures must be chosen before the first OnGUI. This call also saves the language
+		// resolved from the device, English when it is not Spanish or French.
 		LaguageSet ();
 		FlurryAgent.Instance.onStartSession(FLURRY_API_KEY);
 		
-		// LanguageValue is read after LaguageSet, so 0 can remain only for Spanish or French
-		// devices. Those devices log "English" here.
+		// LanguageValue is read after LaguageSet, so it is never 0 here.
 		if (PlayerPrefs.GetInt("LanguageValue") == 3) 
 		{
 			FlurryAgent.Instance.logEvent("LoadApplication with Language French");
@@ -1827,6 +1826,7 @@ public class MainMenuGui : MonoBehaviour {
 		if(PlayerPrefs.GetInt("LanguageValue")==0){
 			
 			if(Application.systemLanguage.ToString().Equals("Spanish")){
+				PlayerPrefs.SetInt("LanguageValue",2);
 				alphabet.normal.background=alphabetSpNrm;
 				
 				PuzzleButton.normal.background=PzlSpnNrm;
@@ -1837,6 +1837,7 @@ public class MainMenuGui : MonoBehaviour {
 			else if(Application.systemLanguage.ToString().Equals("French")){
 				// French uses the English textures for the alphabet, puzzle and cutter buttons and
 				// French textures only for ninja and buy-pro.
+				PlayerPrefs.SetInt("LanguageValue",3);
 				alphabet.normal.background=alphabetNrm;
 				PuzzleButton.normal.background=PzlEngNrm;
 				CutterButton.normal.background=cutterEnNrm;
