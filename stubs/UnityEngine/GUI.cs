@@ -164,7 +164,13 @@ namespace UnityEngine
 
 		static string Name(Texture image)
 		{
-			return "[" + (image ? image.name : string.Empty) + "]";
+			return "[" + (image ? Describe(image) : string.Empty) + "]";
+		}
+
+		/// <summary>A texture made at run time has no name: its size stands for it.</summary>
+		static string Describe(Texture image)
+		{
+			return image.name ?? image.width + "x" + image.height;
 		}
 
 		static void Record(string kind, Rect r, string shown, GUIStyle style)
@@ -173,7 +179,7 @@ namespace UnityEngine
 				return;
 			string line = string.Format(CultureInfo.InvariantCulture, "{0} {1:0},{2:0} {3:0}x{4:0} {5}", kind, r.x, r.y, r.width, r.height, shown);
 			if (style != null && style.normal.background)
-				line += " bg=" + style.normal.background.name;
+				line += " bg=" + Describe(style.normal.background);
 			Engine.drawing.Add(line);
 		}
 	}
