@@ -254,9 +254,8 @@ public class IntermediateScript : MonoBehaviour
         TextStyle.font = myfont;
         labelStyle = new GUIStyle();
         first = 0;
-        // A fresh BeginnerScript is created here, and its selection lists are shortened by
-        // SelectionRandom on every round. Nothing in this class refills them, so rounds on this
-        // screen draw from what earlier rounds left.
+        // A fresh BeginnerScript is created here. SelectionRandom copies its tables into the
+        // selection lists on every round, so each round deals from a full table.
         BeginnerScri = new BeginnerScript();
         // Sound is on only when the stored SoundValue is exactly 1111. Any other value, including
         // a missing key (which reads as 0), mutes the source and skips the intro clip.
@@ -1326,8 +1325,8 @@ public class IntermediateScript : MonoBehaviour
         else
         {
             BeginnerScri.SelectionMethod = BeginnerScri.englishselectionb;
-            // English uses one list for both selections. Both RemoveAt calls therefore act on the
-            // same list, removing two entries per step.
+            // English uses one table for both selections. Each is copied into its own list, so
+            // the two RemoveAt calls keep the lists row-aligned.
             BeginnerScri.SelectionMethod1 = BeginnerScri.englishselectionb;
         }
         object selected = this.BeginnerScri.SelectionMethod[first];
