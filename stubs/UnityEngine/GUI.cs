@@ -8,7 +8,6 @@ namespace UnityEngine
 	{
 		MouseDown = 0,
 		MouseUp = 1,
-		MouseMove = 2,
 		KeyDown = 4,
 		Repaint = 7,
 		Layout = 8,

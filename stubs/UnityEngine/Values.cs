@@ -133,7 +133,7 @@ namespace UnityEngine
 
 	public enum TouchPhase
 	{
-		Began, Moved, Stationary, Ended, Canceled
+		Began, Moved, Ended, Canceled
 	}
 
 	public struct Touch

@@ -11,7 +11,7 @@ public class PuzzleTests
 
 	static Play Round(string scene, int language, params string[] prefs)
 	{
-		Play play = new Play(SystemLanguage.English, scene, prefs.Concat(new[] { "LanguageValue=" + language, "SoundValue=1111", "LettergeValue=111" }).ToArray());
+		Play play = new Play(SystemLanguage.English, scene, new[] { "LanguageValue=" + language, "SoundValue=1111", "LettergeValue=111" }.Concat(prefs).ToArray());
 		play.Wait(1);
 		return play;
 	}
@@ -115,15 +115,17 @@ public class PuzzleTests
 		}
 	}
 
-	[Fact]
-	public void SpanishChIsJudgedOnItsTwoLetters()
+	[Theory]
+	[InlineData("IntermediateScreen", 111, "\"CH\"")]
+	[InlineData("AdvancedScreen", 222, "\"ch\"")]
+	public void SpanishChIsJudgedOnItsTwoLettersInEitherCase(string scene, int letters, string shown)
 	{
-		using (Play play = Round("IntermediateScreen", 2))
+		using (Play play = Round(scene, 2, "LettergeValue=" + letters))
 		{
 			play.Click(135, BarY);
 			play.Wait(1);
 			Assert.Equal("audio: 7", play.News().Last());
-			Assert.True(play.Shows("\"CH\""));
+			Assert.True(play.Shows(shown));
 			play.Click("[" + PictureOf(play, 2, 3, true) + "]");
 			Assert.Contains(play.News().Single(), new[] { "audio: well_done_es", "audio: great_job_es", "audio: excellent_es" });
 		}
