@@ -183,7 +183,7 @@ namespace UnityEngine
 				if (script.started)
 					Call(script, "Update");
 			foreach (Routine routine in routines.ToList())
-				if (routine.wakeFrame <= Time.frameCount && routines.Contains(routine))
+				if (routine.wakeFrame <= Time.frameCount)
 					Step(routine);
 			while (events.Count > 0)
 			{
@@ -220,7 +220,7 @@ namespace UnityEngine
 
 		static List<MonoBehaviour> Scripts()
 		{
-			return objects.ToList().SelectMany(o => o.components).OfType<MonoBehaviour>().Where(s => s.enabled).ToList();
+			return objects.SelectMany(o => o.components).OfType<MonoBehaviour>().Where(s => s.enabled).ToList();
 		}
 
 		static void ApplyPending()
