@@ -39,7 +39,6 @@ namespace UnityEngine
 
 		class Routine
 		{
-			public MonoBehaviour owner;
 			public IEnumerator steps;
 			public int wakeFrame;
 		}
@@ -283,9 +282,9 @@ namespace UnityEngine
 			return method;
 		}
 
-		internal static void StartRoutine(MonoBehaviour owner, IEnumerator steps)
+		internal static void StartRoutine(IEnumerator steps)
 		{
-			Routine routine = new Routine { owner = owner, steps = steps };
+			Routine routine = new Routine { steps = steps };
 			routines.Add(routine);
 			Step(routine);
 		}

@@ -108,7 +108,7 @@ namespace UnityEngine
 		/// <summary>Runs the first step at once; the rest as the frames come.</summary>
 		public void StartCoroutine(IEnumerator routine)
 		{
-			Engine.StartRoutine(this, routine);
+			Engine.StartRoutine(routine);
 		}
 
 		public static void print(object message)
