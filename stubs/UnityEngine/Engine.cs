@@ -19,7 +19,6 @@ namespace UnityEngine
 		public static event Action<string> Logged;
 		/// <summary>One line per Window, Button, Label, DrawTexture and TextField of the last Repaint.</summary>
 		public static List<string> ScreenLines { get; private set; } = new List<string>();
-		public static string SceneName { get; private set; }
 		public static bool HasQuit { get; private set; }
 
 		internal static List<string> drawing;
@@ -49,7 +48,6 @@ namespace UnityEngine
 			Log.Clear();
 			Logged = null;
 			ScreenLines = new List<string>();
-			SceneName = null;
 			HasQuit = false;
 			drawing = null;
 			pendingScene = null;
@@ -234,7 +232,6 @@ namespace UnityEngine
 			routines.Clear();
 			hotButton = -1;
 			focus = null;
-			SceneName = name;
 			Type[] types;
 			if (!scenes.TryGetValue(name, out types))
 			{
