@@ -179,9 +179,7 @@ public class MainMenuGui : MonoBehaviour {
 			else if (PlayerPrefs.GetInt ("LanguageValue") == 1)
 				resourcePath = Folder [1] + StartSoundSelect [0];
 			else {
-				// When no language is saved, the device language decides, but only the English
-				// fallback is written back. Spanish and French devices stay at 0 here and are
-				// resolved again on the next read.
+				// When no language is saved, the device language decides.
 				if (Application.systemLanguage.ToString ().Equals ("Spanish"))
 					resourcePath = Folder [2] + StartSoundSelectEs [0];
 				else if (Application.systemLanguage.ToString ().Equals ("French"))

@@ -24,12 +24,12 @@ namespace UnityEngine
 
 	public enum TextAnchor
 	{
-		UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight
+		UpperLeft, MiddleLeft, MiddleCenter
 	}
 
 	public enum FontStyle
 	{
-		Normal, Bold, Italic, BoldAndItalic
+		Normal, Italic
 	}
 
 	public class GUIStyleState

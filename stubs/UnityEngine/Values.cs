@@ -74,11 +74,6 @@ namespace UnityEngine
 		{
 			return max <= min ? min : Engine.random.Next(min, max);
 		}
-
-		public static float Range(float min, float max)
-		{
-			return min + (float)Engine.random.NextDouble() * (max - min);
-		}
 	}
 
 	public static class Time
@@ -106,7 +101,7 @@ namespace UnityEngine
 
 	public enum SystemLanguage
 	{
-		Arabic, Chinese, Dutch, English, French, German, Italian, Japanese, Korean, Portuguese, Russian, Spanish, Unknown
+		English, French, German, Spanish, Unknown
 	}
 
 	public static class Application
