@@ -74,8 +74,9 @@ public class BitmapFont
 				continue;
 			}
 			
-			// Throws KeyNotFoundException for any character not in the font's glyph list.
-			Glyph	g = glyphs[c];
+			// A character the font has no glyph for gets a blank glyph: empty texture
+			// coordinates and no advance.
+			Glyph	g = glyphs.ContainsKey(c) ? glyphs[c] : new Glyph(0, 0, 0, 0);
 			
 			UnityEngine.Rect rc = GetTexCoords(c);
 			ret.Add(new Sprite(x, y, rc, c));
@@ -92,7 +93,8 @@ public class BitmapFont
 	
 	UnityEngine.Rect GetTexCoords(char c)
 	{
-		Glyph g = glyphs[c];
+		Glyph g;
+		glyphs.TryGetValue(c, out g);
 		if (g == null)
 			return new UnityEngine.Rect();
 		

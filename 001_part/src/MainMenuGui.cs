@@ -41,7 +41,7 @@ public class MainMenuGui : MonoBehaviour {
 	float width;
 	float height;
 	
-	private int counter=0;
+	private float counter=0;
 	
 	Rect serrect;
 	
@@ -310,7 +310,7 @@ public class MainMenuGui : MonoBehaviour {
 		rect.y -= half;
 		
 		
-		style.normal.textColor =new Color(1.0f,1.0f,0.96f,1.0f);
+		style.normal.textColor =inColor;
 		style.hover.textColor =Color.black;
 		GUI.color = orgColor;
 		
@@ -319,7 +319,9 @@ public class MainMenuGui : MonoBehaviour {
 		
 		
 		
-		style = c;
+		// The caller's style gets its own text colours back.
+		style.normal.textColor = c.normal.textColor;
+		style.hover.textColor = c.hover.textColor;
 		
 	}
 	/// <summary>
@@ -454,7 +456,7 @@ public class MainMenuGui : MonoBehaviour {
 				if(serrect.Contains(Event.current.mousePosition))
 				{
 					settingButton.normal.background=settingHvr;
-					counter=0;
+					counter=Time.time;
 					isAlert=true;
 				}
 			}
@@ -864,19 +866,18 @@ public class MainMenuGui : MonoBehaviour {
 				}
 				
 				
-				// Long press on settings: counter grows once per OnGUI call while the press is
-				// held, and OnGUI runs per GUI event, not per frame. On release, a short count
-				// (below 165) shows the hint box and a longer one opens the settings scene.
+				// Long press on settings: counter holds the time the press began. On release, a
+				// hold shorter than 3 seconds shows the hint box and a longer one opens the
+				// settings scene.
 				if(isAlert)
 				{
-					counter++;
 				}
 				else if(counter==0)
 				{
 				}
-				else if(counter<165){
-					// The counter is reset before the hint is shown, so the next press starts
-					// counting from zero.
+				else if(Time.time-counter<3){
+					// The counter is reset before the hint is shown, so no hold is pending until
+					// the next press.
 					counter=0;
 					isAlertisdone=true;
 				}

@@ -570,7 +570,10 @@ public class AdvancedScript : MonoBehaviour
                     if (this.clip2)
                         StartCoroutine(this.DoWaitt());
                     else
+                    {
                         this.frmaestart = true;
+                        this.audiorate = 0;
+                    }
                     // Clearing animationstart stops this block from re-queuing clips while the
                     // word plays.
                     this.animationstart = false;
@@ -1160,13 +1163,13 @@ public class AdvancedScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Shows the wrong-answer mark for 2.5 s in total. isond is set after the first second, which
-    /// stops new copies of this coroutine from being started.
+    /// Shows the wrong-answer mark for 2.5 s in total. isond is set at once, which stops new
+    /// copies of this coroutine from being started.
     /// </summary>
     public IEnumerator waitaSecond()
     {
-        yield return new WaitForSeconds(1f);
         this.isond = true;
+        yield return new WaitForSeconds(1f);
         yield return new WaitForSeconds(1.5f);
         this.isWrongAns = false;
     }
@@ -1312,11 +1315,11 @@ public class AdvancedScript : MonoBehaviour
     public IEnumerator SetRandomIs()
     {
         // The tapped letter is brought to the same case as AlphaString, which checkAlpbhabet sets
-        // from the same letter-case setting.
-        if (PlayerPrefs.GetInt("LettergeValue") == 222)
-            this.substr2Randm = this.substr2Randm.ToLower();
-        else
+        // by the same rule (111 means upper, otherwise lower).
+        if (PlayerPrefs.GetInt("LettergeValue") == 111)
             this.substr2Randm = this.substr2Randm.ToUpper();
+        else
+            this.substr2Randm = this.substr2Randm.ToLower();
         if (this.substr2Randm.Equals(this.AlphaString))
         {
             this.isRightAns = true;

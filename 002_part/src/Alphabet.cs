@@ -540,6 +540,8 @@ public class Alphabet : MonoBehaviour {
 								// A swipe must move more than 50 pixels in under 0.5 s. Slower or
 								// shorter touches fall through to the tap handling below.
 								if (isSwipe && gestureTime < maxSwipeTime && gestureDist > minSwipeDist){
+									// A touch taken as a swipe is not also a tap below.
+									isSwipe = false;
 									Vector2 direction = touch.position - fingerStartPos;
 									Vector2 swipeType = Vector2.zero;
 									
@@ -643,11 +645,11 @@ public class Alphabet : MonoBehaviour {
 			
 			}
 
-			// This runs even during a swipe, so a one-tap swipe also counts here. It is skipped
+			// A touch that ended a swipe above has isSwipe cleared and is no tap. It is skipped
 			// while running, because NextPressed is guarded by !running.
 			foreach (Touch touch in Input.touches){
 				
-				if(touch.phase == TouchPhase.Ended && touch.tapCount == 1){
+				if(touch.phase == TouchPhase.Ended && touch.tapCount == 1 && isSwipe){
 					
 					Debug.Log("Single Tap!");
 					

@@ -453,9 +453,12 @@ public class IntermediateScript : MonoBehaviour
                     if (this.clip2)
                         StartCoroutine(this.DoWaitt());
                     else
+                    {
                         this.frmaestart = true;
+                        audiorate = 0;
+                    }
                     // Clearing the flag stops this block from re-entering on later frames, so
-                    // audiorate is no longer advanced until DoWaitt resets it.
+                    // audiorate is no longer advanced until it is reset for the next round.
                     this.animationstart = false;
                 }
         }
@@ -1113,13 +1116,13 @@ public class IntermediateScript : MonoBehaviour
     }
 
     /// <summary>
-    /// The 1 s mark sets isond, which stops re-launching this coroutine from OnGUI. The flag is
-    /// cleared at 2.5 s.
+    /// Setting isond at once stops re-launching this coroutine from OnGUI. The flag is cleared at
+    /// 2.5 s.
     /// </summary>
     public virtual IEnumerator waitaSecond()
     {
-        yield return new WaitForSeconds(1.0f);
         isond = true;
+        yield return new WaitForSeconds(1.0f);
         yield return new WaitForSeconds(1.5f);
         isWrongAns = false;
     }
@@ -1467,11 +1470,11 @@ public class IntermediateScript : MonoBehaviour
     public virtual IEnumerator SetRandomIs()
     {
         // The tapped picture's first letter is case-folded to match AlphaString, which uses the
-        // same LettergeValue rule (222 means lower).
-        if (PlayerPrefs.GetInt("LettergeValue") == 222)
-            substr2Randm = substr2Randm.ToLower();
-        else
+        // same LettergeValue rule (111 means upper, otherwise lower).
+        if (PlayerPrefs.GetInt("LettergeValue") == 111)
             substr2Randm = substr2Randm.ToUpper();
+        else
+            substr2Randm = substr2Randm.ToLower();
         if (substr2Randm.Equals(AlphaString))
         {
             isRightAns = true;

@@ -14,10 +14,9 @@ public class ComponentTests
 	[Fact]
 	public void BitmapFontLaysOutGlyphsWithAdvanceKerningAndNewLines()
 	{
-		List<BitmapFont.Sprite> sprites = new BitmapFont(Font, 100, 200).GetSprites("AV\nA", 5, 7);
-		Assert.Equal(new[] { "A 5,7 100,200 10x12", "V 16,7 110,200 9x20", "A 5,27 100,200 10x12" }, sprites.ConvertAll(s =>
+		List<BitmapFont.Sprite> sprites = new BitmapFont(Font, 100, 200).GetSprites("AV\nABA", 5, 7);
+		Assert.Equal(new[] { "A 5,7 100,200 10x12", "V 16,7 110,200 9x20", "A 5,27 100,200 10x12", "B 16,27 0,0 0x0", "A 16,27 100,200 10x12" }, sprites.ConvertAll(s =>
 			s.c + " " + s.x + "," + s.y + " " + s.texCoords.x + "," + s.texCoords.y + " " + s.texCoords.width + "x" + s.texCoords.height));
-		Assert.Throws<KeyNotFoundException>(() => new BitmapFont(Font, 0, 0).GetSprites("AB", 0, 0));
 	}
 
 	static T Add<T>(GameObject go) where T : Component

@@ -84,9 +84,11 @@ public class LetterTests
 			play.Click(NextX, NextY);
 			play.Wait(4);
 			Assert.Equal(new[] { "audio: b1", "audio: b2" }, play.News().Take(2));
+			int b = Screen().choose2;
 			Engine.Swipe(800, 400, 300, 400);
 			play.Wait(4);
 			Assert.Contains("audio: c1", play.News());
+			Assert.Equal(b + 1, Screen().choose2);
 			Engine.Swipe(300, 400, 800, 400);
 			play.Wait(4);
 			Assert.Contains("audio: b1", play.News());
