@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 18 to 21: the bitmap font and the components of scenes that are not in the code.</summary>
+/// <summary>The bitmap font and the components of scenes that are not in the code.</summary>
 public class ComponentTests
 {
 	const string Font = "\uFEFF<font><glyphs>"

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 13 and 14: the letter picker and the letter screen.</summary>
+/// <summary>The letter picker and the letter screen.</summary>
 public class LetterTests
 {
 	const float NextX = 774, NextY = 680, PreviousX = 65, PreviousY = 680;

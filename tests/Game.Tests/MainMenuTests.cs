@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 1 to 7: the main menu.</summary>
+/// <summary>The main menu.</summary>
 public class MainMenuTests
 {
 	const float ExitX = 975, ExitY = 51, SettingsX = 63, SettingsY = 702;

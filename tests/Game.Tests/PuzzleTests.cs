@@ -4,7 +4,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 15 to 17: the puzzle levels and rounds.</summary>
+/// <summary>The puzzle levels and rounds.</summary>
 public class PuzzleTests
 {
 	const float NextX = 575, NextY = 662, BarY = 729;

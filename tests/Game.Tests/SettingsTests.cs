@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 8 to 12: the settings and more-apps screens.</summary>
+/// <summary>The settings and more-apps screens.</summary>
 public class SettingsTests
 {
 	const string StorePage = "url: https://play.google.com/store/apps/details?id=";
