@@ -1,5 +1,4 @@
 using System.Collections;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 [System.Serializable]
@@ -385,11 +384,11 @@ public class AdvancedScript : MonoBehaviour
         this.randomSnd11 = UnityEngine.Random.Range(0, this.BeginnerScri.StartSoundSel.Length);
         string tewmpStr;
         if (PlayerPrefs.GetInt("LanguageValue") == 3)
-            tewmpStr = RuntimeServices.op_Addition(this.BeginnerScri.Folder[3], this.BeginnerScri.StartSoundSelFrr[this.randomSnd11]);
+            tewmpStr = this.BeginnerScri.Folder[3] + this.BeginnerScri.StartSoundSelFrr[this.randomSnd11];
         else if (PlayerPrefs.GetInt("LanguageValue") == 2)
-            tewmpStr = RuntimeServices.op_Addition(this.BeginnerScri.Folder[2], this.BeginnerScri.StartSoundSelSpp[this.randomSnd11]);
+            tewmpStr = this.BeginnerScri.Folder[2] + this.BeginnerScri.StartSoundSelSpp[this.randomSnd11];
         else
-            tewmpStr = RuntimeServices.op_Addition(this.BeginnerScri.Folder[1], this.BeginnerScri.StartSoundSel[this.randomSnd11]);
+            tewmpStr = this.BeginnerScri.Folder[1] + this.BeginnerScri.StartSoundSel[this.randomSnd11];
         this.startClip = Resources.Load(tewmpStr) as AudioClip;
         if (this.startClip)
         {
@@ -400,11 +399,11 @@ public class AdvancedScript : MonoBehaviour
         // path must resolve to an existing clip.
         yield return new WaitForSeconds((float) this.startClip.length);
         if (PlayerPrefs.GetInt("LanguageValue") == 3)
-            tewmpStrAlph = RuntimeServices.op_Addition("FrenchAAudio/", this.BeginnerScri.StartwithAlphaFr[this.first]);
+            tewmpStrAlph = "FrenchAAudio/" + this.BeginnerScri.StartwithAlphaFr[this.first];
         else if (PlayerPrefs.GetInt("LanguageValue") == 2)
-            tewmpStrAlph = RuntimeServices.op_Addition("SpanishAAAudio/", this.BeginnerScri.StartwithAlphaSp[this.first]);
+            tewmpStrAlph = "SpanishAAAudio/" + this.BeginnerScri.StartwithAlphaSp[this.first];
         else
-            tewmpStrAlph = RuntimeServices.op_Addition("AllAudio/", this.BeginnerScri.StartwithAlpha[this.first]);
+            tewmpStrAlph = "AllAudio/" + this.BeginnerScri.StartwithAlpha[this.first];
         this.startClipAlp = Resources.Load(tewmpStrAlph) as AudioClip;
         if (this.startClipAlp)
         {
@@ -426,12 +425,12 @@ public class AdvancedScript : MonoBehaviour
             // successive rounds.
             if (this.tempAudio == 0)
             {
-                this.ComplClip = Resources.Load(RuntimeServices.op_Addition(this.BeginnerScri.Folder[3], "tap_next_to_continue_fr")) as AudioClip;
+                this.ComplClip = Resources.Load(this.BeginnerScri.Folder[3] + "tap_next_to_continue_fr") as AudioClip;
                 this.tempAudio = 1;
             }
             else
             {
-                this.ComplClip = Resources.Load(RuntimeServices.op_Addition(this.BeginnerScri.Folder[3], "press_next_to_continue_fr")) as AudioClip;
+                this.ComplClip = Resources.Load(this.BeginnerScri.Folder[3] + "press_next_to_continue_fr") as AudioClip;
                 this.tempAudio = 0;
             }
         }
@@ -439,23 +438,23 @@ public class AdvancedScript : MonoBehaviour
         {
             if (this.tempAudio == 0)
             {
-                this.ComplClip = Resources.Load(RuntimeServices.op_Addition(this.BeginnerScri.Folder[2], "tap_next_to_continue_es")) as AudioClip;
+                this.ComplClip = Resources.Load(this.BeginnerScri.Folder[2] + "tap_next_to_continue_es") as AudioClip;
                 this.tempAudio = 1;
             }
             else
             {
-                this.ComplClip = Resources.Load(RuntimeServices.op_Addition(this.BeginnerScri.Folder[2], "press_next_to_continue_es")) as AudioClip;
+                this.ComplClip = Resources.Load(this.BeginnerScri.Folder[2] + "press_next_to_continue_es") as AudioClip;
                 this.tempAudio = 0;
             }
         }
         else if (this.tempAudio == 0)
         {
-            this.ComplClip = Resources.Load(RuntimeServices.op_Addition(this.BeginnerScri.Folder[1], "tap_next_to_continue_en")) as AudioClip;
+            this.ComplClip = Resources.Load(this.BeginnerScri.Folder[1] + "tap_next_to_continue_en") as AudioClip;
             this.tempAudio = 1;
         }
         else
         {
-            this.ComplClip = Resources.Load(RuntimeServices.op_Addition(this.BeginnerScri.Folder[1], "press_next_to_continue_en")) as AudioClip;
+            this.ComplClip = Resources.Load(this.BeginnerScri.Folder[1] + "press_next_to_continue_en") as AudioClip;
             this.tempAudio = 0;
         }
         if (this.ComplClip)
@@ -498,7 +497,7 @@ public class AdvancedScript : MonoBehaviour
                 {
                     // audioline has two slots. A slot left null because fewer than two clips
                     // matched in NextPressed still advances audiorate, but nothing plays.
-                    this.clip = (AudioClip) (this.audioline[this.audiorate] is AudioClip ? this.audioline[this.audiorate] : RuntimeServices.Coerce(this.audioline[this.audiorate], typeof(AudioClip)));
+                    this.clip = (AudioClip) this.audioline[this.audiorate];
                     // The pink start letter appears in the caption only with the first clip, so it
                     // shows up as the letter is spoken.
                     if (this.audiorate == 0)
@@ -586,11 +585,7 @@ public class AdvancedScript : MonoBehaviour
             // last frame change.
             this.timeFPS = 1f / Time.deltaTime;
             this.animationTime += 1f / this.timeFPS;
-            GUIStyleState s_1 = this.backMain1.normal;
-            object obj = (this.textureAniArray[this.frame] is Texture2D ? this.textureAniArray[this.frame] : RuntimeServices.Coerce(this.textureAniArray[this.frame], typeof(Texture2D)));
-            if (!(obj is Texture2D))
-                obj = RuntimeServices.Coerce(obj, typeof(Texture2D));
-            s_1.background = (Texture2D) obj;
+                        this.backMain1.normal.background = (Texture2D) this.textureAniArray[this.frame];
             // A frame advances once frameLimit seconds have passed. Only one frame is advanced per
             // Update, so slow frames stretch the animation rather than skip frames.
             if (!(this.animationTime < (double) this.frameLimit))
@@ -620,11 +615,7 @@ public class AdvancedScript : MonoBehaviour
         {
             this.timeFPS1 = 1f / Time.deltaTime;
             this.animationTime1 += 1f / this.timeFPS1;
-            GUIStyleState s_2 = this.bannerImage.normal;
-            object obj = (this.realAniArray[this.frame1] is Texture2D ? this.realAniArray[this.frame1] : RuntimeServices.Coerce(this.realAniArray[this.frame1], typeof(Texture2D)));
-            if (!(obj is Texture2D))
-                obj = RuntimeServices.Coerce(obj, typeof(Texture2D));
-            s_2.background = (Texture2D) obj;
+                        this.bannerImage.normal.background = (Texture2D) this.realAniArray[this.frame1];
             if (!(this.animationTime1 < (double) this.frameLimit1))
             {
                 this.frame1++;
@@ -654,11 +645,7 @@ public class AdvancedScript : MonoBehaviour
             this.NextBtn.normal.background = null;
             this.timeFPS2 = 1f / Time.deltaTime;
             this.animationTime2 += 1f / this.timeFPS2;
-            GUIStyleState s_3 = this.bannerImage.normal;
-            object obj = (this.reversAniArray[this.TotalFrame2] is Texture2D ? this.reversAniArray[this.TotalFrame2] : RuntimeServices.Coerce(this.reversAniArray[this.TotalFrame2], typeof(Texture2D)));
-            if (!(obj is Texture2D))
-                obj = RuntimeServices.Coerce(obj, typeof(Texture2D));
-            s_3.background = (Texture2D) obj;
+                        this.bannerImage.normal.background = (Texture2D) this.reversAniArray[this.TotalFrame2];
             if (!(this.animationTime2 < (double) this.frameLimit2))
             {
                 // TotalFrame2 is both the frame index and the countdown. With 10 frames it shows
@@ -727,7 +714,7 @@ public class AdvancedScript : MonoBehaviour
         array.length = this.bannerAnimation.Length;
         for (int i = 0; i < this.bannerAnimation.Length; i++)
         {
-            this.bindata2 = (TextAsset) (this.bannerAnimation[i] is TextAsset ? this.bannerAnimation[i] : RuntimeServices.Coerce(this.bannerAnimation[i], typeof(TextAsset)));
+            this.bindata2 = (TextAsset) this.bannerAnimation[i];
             this.textureAni = new Texture2D(0, 0, TextureFormat.ARGB32, false);
             this.textureAni.LoadImage(this.bindata2.bytes);
             array[i] = this.textureAni;
@@ -753,7 +740,7 @@ public class AdvancedScript : MonoBehaviour
         array.length = this.bannerAnimationRev.Length;
         for (int i = 0; i < this.bannerAnimationRev.Length; i++)
         {
-            this.bindata2 = (TextAsset) (this.bannerAnimationRev[i] is TextAsset ? this.bannerAnimationRev[i] : RuntimeServices.Coerce(this.bannerAnimationRev[i], typeof(TextAsset)));
+            this.bindata2 = (TextAsset) this.bannerAnimationRev[i];
             this.textureAni = new Texture2D(0, 0, TextureFormat.ARGB32, false);
             this.textureAni.LoadImage(this.bindata2.bytes);
             array[i] = this.textureAni;
@@ -779,17 +766,6 @@ public class AdvancedScript : MonoBehaviour
     }
 
     /// <summary>
-    /// The selection tables store untyped items. Coerce turns each one into a string[]; an item
-    /// that cannot become one fails here.
-    /// </summary>
-    private static string[] ToStringArray(object item)
-    {
-        if (!(item is string[]))
-            item = RuntimeServices.Coerce(item, typeof(string[]));
-        return (string[]) item;
-    }
-
-    /// <summary>
     /// Loads everything for the word animation of the letter at currentAlphabet and the picture
     /// index randomCreate. It sets the frames, the caption strings, and the two letter clips in
     /// audioline.
@@ -806,10 +782,10 @@ public class AdvancedScript : MonoBehaviour
             // this.name is the GameObject name. It is also used below as the prefix when matching
             // English audio clips.
             this.name = this.BeginnerScri.alphabetSpanish[this.currentAlphabet];
-            this.selectionvideo = ToStringArray(this.BeginnerScri.spanishselection[this.currentAlphabet]);
-            this.selectionvieo = ToStringArray(this.BeginnerScri.spanishcselectionb[this.currentAlphabet]);
-            this.selectionAdio = ToStringArray(this.BeginnerScri.spanishaselection[this.currentAlphabet]);
-            this.selectionvideo3as = ToStringArray(this.BeginnerScri.englishselectionsp[this.currentAlphabet]);
+            this.selectionvideo = (string[]) this.BeginnerScri.spanishselection[this.currentAlphabet];
+            this.selectionvieo = (string[]) this.BeginnerScri.spanishcselectionb[this.currentAlphabet];
+            this.selectionAdio = (string[]) this.BeginnerScri.spanishaselection[this.currentAlphabet];
+            this.selectionvideo3as = (string[]) this.BeginnerScri.englishselectionsp[this.currentAlphabet];
             // The same index picks the matching entry from every parallel table, so all tables for
             // a letter must have the same length and order.
             this.choose = this.randomCreate;
@@ -824,10 +800,10 @@ public class AdvancedScript : MonoBehaviour
         else if (PlayerPrefs.GetInt("LanguageValue") == 3)
         {
             this.name = this.BeginnerScri.alphabetAtoZ[this.currentAlphabet];
-            this.selectionvideo1 = ToStringArray(this.BeginnerScri.frenchselection[this.currentAlphabet]);
-            this.selectionavideo2 = ToStringArray(this.BeginnerScri.frenchcselectionb[this.currentAlphabet]);
-            this.selectionAdio1 = ToStringArray(this.BeginnerScri.frenchaselection[this.currentAlphabet]);
-            this.selectionvideo3af = ToStringArray(this.BeginnerScri.englishselectionfr[this.currentAlphabet]);
+            this.selectionvideo1 = (string[]) this.BeginnerScri.frenchselection[this.currentAlphabet];
+            this.selectionavideo2 = (string[]) this.BeginnerScri.frenchcselectionb[this.currentAlphabet];
+            this.selectionAdio1 = (string[]) this.BeginnerScri.frenchaselection[this.currentAlphabet];
+            this.selectionvideo3af = (string[]) this.BeginnerScri.englishselectionfr[this.currentAlphabet];
             this.choose1 = this.randomCreate;
             this.valueable = this.selectionvideo1[this.choose1];
             this.valueablea = this.selectionvideo3af[this.choose1];
@@ -838,8 +814,8 @@ public class AdvancedScript : MonoBehaviour
         else
         {
             this.name = this.BeginnerScri.alphabetAtoZ[this.currentAlphabet];
-            this.selectionvideo3 = ToStringArray(this.BeginnerScri.englishselection[this.currentAlphabet]);
-            this.selectionvideo3a = ToStringArray(this.BeginnerScri.englishselectiona[this.currentAlphabet]);
+            this.selectionvideo3 = (string[]) this.BeginnerScri.englishselection[this.currentAlphabet];
+            this.selectionvideo3a = (string[]) this.BeginnerScri.englishselectiona[this.currentAlphabet];
             this.choose2 = this.randomCreate;
             this.valueable = this.selectionvideo3[this.choose2];
             this.valueablea = this.selectionvideo3a[this.choose2];
@@ -856,7 +832,7 @@ public class AdvancedScript : MonoBehaviour
         array.length = this.alphabetRealAnimation.Length;
         for (int i = 0; i < this.alphabetRealAnimation.Length; i++)
         {
-            this.bindata2 = (TextAsset) (this.alphabetRealAnimation[i] is TextAsset ? this.alphabetRealAnimation[i] : RuntimeServices.Coerce(this.alphabetRealAnimation[i], typeof(TextAsset)));
+            this.bindata2 = (TextAsset) this.alphabetRealAnimation[i];
             this.textureAni = new Texture2D(0, 0, TextureFormat.ARGB32, false);
             this.textureAni.LoadImage(this.bindata2.bytes);
             array[i] = this.textureAni;
@@ -883,10 +859,7 @@ public class AdvancedScript : MonoBehaviour
         object[] clips = this.audioData;
         for (int i = 0; i < clips.Length; i++)
         {
-            object item = clips[i];
-            if (!(item is AudioClip))
-                item = RuntimeServices.Coerce(item, typeof(AudioClip));
-            AudioClip audioClip = (AudioClip) item;
+            AudioClip audioClip = (AudioClip) clips[i];
             if (PlayerPrefs.GetInt("LanguageValue") == 1)
             {
                 // English clips are matched by name prefix instead. More than two matches would
@@ -1209,7 +1182,7 @@ public class AdvancedScript : MonoBehaviour
     /// </summary>
     public virtual void answerMethod(object ans, object ran)
     {
-        int expected = RuntimeServices.UnboxInt32(ran);
+        int expected = (int) ran;
         if (expected >= 10)
             expected -= 9;
         expected *= 10;
@@ -1325,11 +1298,11 @@ public class AdvancedScript : MonoBehaviour
             this.isRightAns = true;
             this.rightRandom();
             if (PlayerPrefs.GetInt("LanguageValue") == 3)
-                this.rightAnsAudio = RuntimeServices.op_Addition(this.BeginnerScri.Folder[3], this.BeginnerScri.rightAnswerFr[this.RndValue]);
+                this.rightAnsAudio = this.BeginnerScri.Folder[3] + this.BeginnerScri.rightAnswerFr[this.RndValue];
             else if (PlayerPrefs.GetInt("LanguageValue") == 2)
-                this.rightAnsAudio = RuntimeServices.op_Addition(this.BeginnerScri.Folder[2], this.BeginnerScri.rightAnswerEs[this.RndValue]);
+                this.rightAnsAudio = this.BeginnerScri.Folder[2] + this.BeginnerScri.rightAnswerEs[this.RndValue];
             else
-                this.rightAnsAudio = RuntimeServices.op_Addition(this.BeginnerScri.Folder[1], this.BeginnerScri.rightAnswer[this.RndValue]);
+                this.rightAnsAudio = this.BeginnerScri.Folder[1] + this.BeginnerScri.rightAnswer[this.RndValue];
             // donttouch blocks the letter bar from the right answer until waitSomeTime clears it
             // after the word animation.
             this.donttouch = true;
@@ -1348,11 +1321,11 @@ public class AdvancedScript : MonoBehaviour
         {
             this.wrongRandom();
             if (PlayerPrefs.GetInt("LanguageValue") == 3)
-                this.rightAnsAudio = RuntimeServices.op_Addition(this.BeginnerScri.Folder[3], this.BeginnerScri.wrongAnswerFr[this.RndValue]);
+                this.rightAnsAudio = this.BeginnerScri.Folder[3] + this.BeginnerScri.wrongAnswerFr[this.RndValue];
             else if (PlayerPrefs.GetInt("LanguageValue") == 2)
-                this.rightAnsAudio = RuntimeServices.op_Addition(this.BeginnerScri.Folder[2], this.BeginnerScri.wrongAnswerEs[this.RndValue]);
+                this.rightAnsAudio = this.BeginnerScri.Folder[2] + this.BeginnerScri.wrongAnswerEs[this.RndValue];
             else
-                this.rightAnsAudio = RuntimeServices.op_Addition(this.BeginnerScri.Folder[1], this.BeginnerScri.wrongAnswer[this.RndValue]);
+                this.rightAnsAudio = this.BeginnerScri.Folder[1] + this.BeginnerScri.wrongAnswer[this.RndValue];
             this.clipAns = Resources.Load(this.rightAnsAudio) as AudioClip;
             if (this.clipAns)
             {
@@ -1594,42 +1567,42 @@ public class AdvancedScript : MonoBehaviour
             // English has no separate answer table, so both lists point to the same table.
             this.BeginnerScri.SelectionMethod1 = (Array) (System.Array) this.BeginnerScri.englishselectionb;
         }
-        this.firstString = ToStringArray(this.BeginnerScri.SelectionMethod[this.first]);
-        this.firstStringIn = ToStringArray(this.BeginnerScri.SelectionMethod1[this.first]);
+        this.firstString = (string[]) this.BeginnerScri.SelectionMethod[this.first];
+        this.firstStringIn = (string[]) this.BeginnerScri.SelectionMethod1[this.first];
         // Removing the target first keeps it out of the random draws. After each removal the next
         // draw ranges over the shorter list, so the table must hold at least nine letters.
         this.RemoveSelection(this.first);
         this.second = UnityEngine.Random.Range(0, this.BeginnerScri.SelectionMethod.length);
-        this.secondString = ToStringArray(this.BeginnerScri.SelectionMethod[this.second]);
-        this.secondStringIn = ToStringArray(this.BeginnerScri.SelectionMethod1[this.second]);
+        this.secondString = (string[]) this.BeginnerScri.SelectionMethod[this.second];
+        this.secondStringIn = (string[]) this.BeginnerScri.SelectionMethod1[this.second];
         this.RemoveSelection(this.second);
         this.third = UnityEngine.Random.Range(0, this.BeginnerScri.SelectionMethod.length);
-        this.thirdString = ToStringArray(this.BeginnerScri.SelectionMethod[this.third]);
-        this.thirdStringIn = ToStringArray(this.BeginnerScri.SelectionMethod1[this.third]);
+        this.thirdString = (string[]) this.BeginnerScri.SelectionMethod[this.third];
+        this.thirdStringIn = (string[]) this.BeginnerScri.SelectionMethod1[this.third];
         this.RemoveSelection(this.third);
         this.fourth = UnityEngine.Random.Range(0, this.BeginnerScri.SelectionMethod.length);
-        this.fourthString = ToStringArray(this.BeginnerScri.SelectionMethod[this.fourth]);
-        this.fourthStringIn = ToStringArray(this.BeginnerScri.SelectionMethod1[this.fourth]);
+        this.fourthString = (string[]) this.BeginnerScri.SelectionMethod[this.fourth];
+        this.fourthStringIn = (string[]) this.BeginnerScri.SelectionMethod1[this.fourth];
         this.RemoveSelection(this.fourth);
         this.fifth = UnityEngine.Random.Range(0, this.BeginnerScri.SelectionMethod.length);
-        this.fifthString = ToStringArray(this.BeginnerScri.SelectionMethod[this.fifth]);
-        this.fifthStringIn = ToStringArray(this.BeginnerScri.SelectionMethod1[this.fifth]);
+        this.fifthString = (string[]) this.BeginnerScri.SelectionMethod[this.fifth];
+        this.fifthStringIn = (string[]) this.BeginnerScri.SelectionMethod1[this.fifth];
         this.RemoveSelection(this.fifth);
         this.sixth = UnityEngine.Random.Range(0, this.BeginnerScri.SelectionMethod.length);
-        this.sixthString = ToStringArray(this.BeginnerScri.SelectionMethod[this.sixth]);
-        this.sixthStringIn = ToStringArray(this.BeginnerScri.SelectionMethod1[this.sixth]);
+        this.sixthString = (string[]) this.BeginnerScri.SelectionMethod[this.sixth];
+        this.sixthStringIn = (string[]) this.BeginnerScri.SelectionMethod1[this.sixth];
         this.RemoveSelection(this.sixth);
         this.seventh = UnityEngine.Random.Range(0, this.BeginnerScri.SelectionMethod.length);
-        this.seventhString = ToStringArray(this.BeginnerScri.SelectionMethod[this.seventh]);
-        this.seventhStringIn = ToStringArray(this.BeginnerScri.SelectionMethod1[this.seventh]);
+        this.seventhString = (string[]) this.BeginnerScri.SelectionMethod[this.seventh];
+        this.seventhStringIn = (string[]) this.BeginnerScri.SelectionMethod1[this.seventh];
         this.RemoveSelection(this.seventh);
         this.eigth = UnityEngine.Random.Range(0, this.BeginnerScri.SelectionMethod.length);
-        this.eigthString = ToStringArray(this.BeginnerScri.SelectionMethod[this.eigth]);
-        this.eighthStringIn = ToStringArray(this.BeginnerScri.SelectionMethod1[this.eigth]);
+        this.eigthString = (string[]) this.BeginnerScri.SelectionMethod[this.eigth];
+        this.eighthStringIn = (string[]) this.BeginnerScri.SelectionMethod1[this.eigth];
         this.RemoveSelection(this.eigth);
         this.nineth = UnityEngine.Random.Range(0, this.BeginnerScri.SelectionMethod.length);
-        this.ninethString = ToStringArray(this.BeginnerScri.SelectionMethod[this.nineth]);
-        this.ninethStringIn = ToStringArray(this.BeginnerScri.SelectionMethod1[this.nineth]);
+        this.ninethString = (string[]) this.BeginnerScri.SelectionMethod[this.nineth];
+        this.ninethStringIn = (string[]) this.BeginnerScri.SelectionMethod1[this.nineth];
         this.RemoveSelection(this.nineth);
     }
 

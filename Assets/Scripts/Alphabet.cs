@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using Boo.Lang;
 using UnityScript.Lang;
 
 [System.Serializable]
@@ -684,7 +683,7 @@ public class Alphabet : MonoBehaviour {
 			if (!audio.isPlaying) {		
 				if (audiorate < 2) {
 					
-					AudioClip ui = (audioline[audiorate] is AudioClip)?(AudioClip)audioline[audiorate]:(AudioClip)Boo.Lang.Runtime.RuntimeServices.Coerce(audioline[audiorate], typeof(AudioClip));
+					AudioClip ui = (AudioClip)audioline[audiorate];
 					
 					if (audiorate == 0)
 					{
@@ -777,7 +776,7 @@ public class Alphabet : MonoBehaviour {
 			
 			// The frame is pulled from textureAniArray every update, so any change to frame shows
 			// up on the next drawn frame.
-			Texture2D um = (textureAniArray[frame] is Texture2D)? (Texture2D)textureAniArray[frame] : (Texture2D)Boo.Lang.Runtime.RuntimeServices.Coerce(textureAniArray[frame], typeof(Texture2D));
+			Texture2D um = (Texture2D)textureAniArray[frame];
 			
 			MainBackground.normal.background = um;
 			
@@ -953,11 +952,11 @@ public class Alphabet : MonoBehaviour {
 						// The four Spanish lists are read at the same index, choose. Each letter's
 						// entries must have the same length in all four lists, or the lookups
 						// below go out of range.
-						string[] um = (spanishselection [currentAlphabet] is string[]) ? (string[])spanishselection [currentAlphabet] : (string[])Boo.Lang.Runtime.RuntimeServices.Coerce (spanishselection [currentAlphabet], typeof(string[]));
-						string[] ui = (spanishcselection [currentAlphabet] is string[]) ? (string[])spanishcselection [currentAlphabet] : (string[])Boo.Lang.Runtime.RuntimeServices.Coerce (spanishcselection [currentAlphabet], typeof(string[]));
-						string[] uii = (spanishaselection [currentAlphabet] is string[]) ? (string[])spanishaselection [currentAlphabet] : (string[])Boo.Lang.Runtime.RuntimeServices.Coerce (spanishaselection [currentAlphabet], typeof(string[]));
+						string[] um = (string[])spanishselection [currentAlphabet];
+						string[] ui = (string[])spanishcselection [currentAlphabet];
+						string[] uii = (string[])spanishaselection [currentAlphabet];
 						
-						string[] uj = (englishselectionsp [currentAlphabet] is string[]) ? (string[])englishselectionsp [currentAlphabet] : (string[])Boo.Lang.Runtime.RuntimeServices.Coerce (englishselectionsp [currentAlphabet], typeof(string[]));
+						string[] uj = (string[])englishselectionsp [currentAlphabet];
 						
 						// randomStp is false after a Previous or Next press, so a new letter
 						// starts on a random word. Repeated taps on the same letter then step
@@ -988,11 +987,11 @@ public class Alphabet : MonoBehaviour {
 			// French uses alphabetAtoZ because it has 26 letters, the same as English. Only
 			// Spanish has the extra letters ch, ll and Ñ.
 			am = alphabetAtoZ [currentAlphabet];
-			string[] un = (frenchselection [currentAlphabet] is string[]) ? (string[])frenchselection [currentAlphabet] : (string[])Boo.Lang.Runtime.RuntimeServices.Coerce (frenchselection [currentAlphabet], typeof(string[]));
-			string[] uo = (frenchcselection [currentAlphabet] is string[]) ? (string[])frenchcselection [currentAlphabet] : (string[])Boo.Lang.Runtime.RuntimeServices.Coerce (frenchcselection [currentAlphabet], typeof(string[]));
-			string[] up = (frenchaselection [currentAlphabet] is string[]) ? (string[])frenchaselection [currentAlphabet] : (string[])Boo.Lang.Runtime.RuntimeServices.Coerce (frenchaselection [currentAlphabet], typeof(string[]));
+			string[] un = (string[])frenchselection [currentAlphabet];
+			string[] uo = (string[])frenchcselection [currentAlphabet];
+			string[] up = (string[])frenchaselection [currentAlphabet];
 			
-			string[] uq = (englishselectionfr [currentAlphabet] is string[]) ? (string[])englishselectionfr [currentAlphabet] : (string[])Boo.Lang.Runtime.RuntimeServices.Coerce (englishselectionfr [currentAlphabet], typeof(string[]));
+			string[] uq = (string[])englishselectionfr [currentAlphabet];
 
 			if (!randomStp) {
 				randomStp = true;
@@ -1016,8 +1015,8 @@ public class Alphabet : MonoBehaviour {
 		}
 		else {
 						am = alphabetAtoZ [currentAlphabet];
-						string[] ur = (englishselection [currentAlphabet] is string[]) ? (string[])englishselection [currentAlphabet] : (string[])Boo.Lang.Runtime.RuntimeServices.Coerce (englishselection [currentAlphabet], typeof(string[]));
-						string[] ut = (englishselectiona [currentAlphabet] is string[]) ? (string[])englishselectiona [currentAlphabet] : (string[])Boo.Lang.Runtime.RuntimeServices.Coerce (englishselectiona [currentAlphabet], typeof(string[]));
+						string[] ur = (string[])englishselection [currentAlphabet];
+						string[] ut = (string[])englishselectiona [currentAlphabet];
 						
 						if (!randomStp) {
 								randomStp = true;
@@ -1054,7 +1053,7 @@ public class Alphabet : MonoBehaviour {
 		array.length = alphabetRealAnimation.Length;
 		for (int i = 0; i < alphabetRealAnimation.Length; i++) {	
 			
-			bindata2 = (alphabetRealAnimation[i] is TextAsset) ? (TextAsset)alphabetRealAnimation[i] : (TextAsset)Boo.Lang.Runtime.RuntimeServices.Coerce(alphabetRealAnimation[i], typeof(TextAsset));
+			bindata2 = (TextAsset)alphabetRealAnimation[i];
 			
 			// The 0x0 size is only a starting size, because LoadImage resizes the texture to match
 			// the decoded image.
@@ -1101,17 +1100,17 @@ public class Alphabet : MonoBehaviour {
 		// per letter prefix.
 		for (int o =0; o < mo.Length; o++) {
 			if (PlayerPrefs.GetInt("LanguageValue") == 1) {
-				if ((mo [o] is AudioClip) ? ((AudioClip)mo [o]).name.StartsWith (am) : ((AudioClip)Boo.Lang.Runtime.RuntimeServices.Coerce (mo [o], typeof(AudioClip))).name.StartsWith (am)) {
-					audioline [iu] = (mo [o] is AudioClip) ? (AudioClip)mo [o] : (AudioClip)Boo.Lang.Runtime.RuntimeServices.Coerce (mo [o], typeof(AudioClip));
+				if (((AudioClip)mo [o]).name.StartsWith (am)) {
+					audioline [iu] = (AudioClip)mo [o];
 					iu = iu + 1;
 				}
 			} else {
-				if ((mo [o] is AudioClip) ? ((AudioClip)mo [o]).name.Equals (em) : ((AudioClip)Boo.Lang.Runtime.RuntimeServices.Coerce (mo [o], typeof(AudioClip))).name.Equals (em)) {
-					audioline [iu] = (mo [o] is AudioClip) ? (AudioClip)mo [o] : (AudioClip)Boo.Lang.Runtime.RuntimeServices.Coerce (mo [o], typeof(AudioClip));
+				if (((AudioClip)mo [o]).name.Equals (em)) {
+					audioline [iu] = (AudioClip)mo [o];
 					iu = iu + 1;
 				}
-				if ((mo [o] is AudioClip) ? ((AudioClip)mo [o]).name.Equals (at) : ((AudioClip)Boo.Lang.Runtime.RuntimeServices.Coerce (mo [o], typeof(AudioClip))).name.Equals (at)) {
-					audioline [iu] = (mo [o] is AudioClip) ? (AudioClip)mo [o] : (AudioClip)Boo.Lang.Runtime.RuntimeServices.Coerce (mo [o], typeof(AudioClip));
+				if (((AudioClip)mo [o]).name.Equals (at)) {
+					audioline [iu] = (AudioClip)mo [o];
 					iu = iu + 1;
 				}
 			}
@@ -1413,7 +1412,7 @@ public class Alphabet : MonoBehaviour {
 	/// no spaces.
 	/// </summary>
 	public void answerMethod(object ans, object ran) {
-		int rn = Boo.Lang.Runtime.RuntimeServices.UnboxInt32 (ran);
+		int rn = (int)ran;
 		if (rn >= 10) {
 			rn = rn - 9; 
 		}

@@ -373,13 +373,9 @@ public class IntermediateScript : MonoBehaviour
             if (!audio.isPlaying)
                 if (audiorate < 2)
                 {
-                    // The clips are stored as object, and Boo's Coerce converts a non-AudioClip
-                    // entry before the cast. A slot left null because fewer than two clips matched
-                    // simply skips playback, since `if (clip)` fails.
-                    object nextClip = this.audioline[audiorate];
-                    if (!(nextClip is AudioClip))
-                        nextClip = Boo.Lang.Runtime.RuntimeServices.Coerce(nextClip, typeof(AudioClip));
-                    this.clip = (AudioClip)nextClip;
+                    // The clips are stored as object and cast back. A slot left null because fewer
+                    // than two clips matched simply skips playback, since `if (clip)` fails.
+                    this.clip = (AudioClip)this.audioline[audiorate];
                     // The highlighted start letter is set only on the first clip. Its case follows
                     // LettergeValue (111 means upper, otherwise lower), and Spanish uses its own
                     // alphabet table because it has extra letters.
@@ -622,10 +618,7 @@ public class IntermediateScript : MonoBehaviour
         frames.length = this.bannerAnimation.Length;
         for (int i = 0; i < this.bannerAnimation.Length; i++)
         {
-            object frameData = this.bannerAnimation[i];
-            if (!(frameData is TextAsset))
-                frameData = Boo.Lang.Runtime.RuntimeServices.Coerce(frameData, typeof(TextAsset));
-            this.bindata2 = (TextAsset)frameData;
+            this.bindata2 = (TextAsset)this.bannerAnimation[i];
             // A 0x0 texture is only a container, because LoadImage resizes it to the decoded
             // image.
             this.textureAni = new Texture2D(0, 0, TextureFormat.ARGB32, false);
@@ -651,10 +644,7 @@ public class IntermediateScript : MonoBehaviour
         frames.length = this.bannerAnimationRev.Length;
         for (int i = 0; i < this.bannerAnimationRev.Length; i++)
         {
-            object frameData = this.bannerAnimationRev[i];
-            if (!(frameData is TextAsset))
-                frameData = Boo.Lang.Runtime.RuntimeServices.Coerce(frameData, typeof(TextAsset));
-            this.bindata2 = (TextAsset)frameData;
+            this.bindata2 = (TextAsset)this.bannerAnimationRev[i];
             this.textureAni = new Texture2D(0, 0, TextureFormat.ARGB32, false);
             this.textureAni.LoadImage(this.bindata2.bytes);
             frames[i] = this.textureAni;
@@ -699,22 +689,10 @@ public class IntermediateScript : MonoBehaviour
             // GameObject to the letter. The English branch below then uses it as a clip-name
             // prefix.
             name = BeginnerScri.alphabetSpanish[currentAlphabet];
-            object selection = this.BeginnerScri.spanishselection[currentAlphabet];
-            if (!(selection is string[]))
-                selection = Boo.Lang.Runtime.RuntimeServices.Coerce(selection, typeof(string[]));
-            this.selectionvideo = (string[])selection;
-            selection = this.BeginnerScri.spanishcselectionb[currentAlphabet];
-            if (!(selection is string[]))
-                selection = Boo.Lang.Runtime.RuntimeServices.Coerce(selection, typeof(string[]));
-            this.selectionvieo = (string[])selection;
-            selection = this.BeginnerScri.spanishaselection[currentAlphabet];
-            if (!(selection is string[]))
-                selection = Boo.Lang.Runtime.RuntimeServices.Coerce(selection, typeof(string[]));
-            this.selectionAdio = (string[])selection;
-            selection = this.BeginnerScri.englishselectionsp[currentAlphabet];
-            if (!(selection is string[]))
-                selection = Boo.Lang.Runtime.RuntimeServices.Coerce(selection, typeof(string[]));
-            this.selectionvideo3as = (string[])selection;
+            this.selectionvideo = (string[])this.BeginnerScri.spanishselection[currentAlphabet];
+            this.selectionvieo = (string[])this.BeginnerScri.spanishcselectionb[currentAlphabet];
+            this.selectionAdio = (string[])this.BeginnerScri.spanishaselection[currentAlphabet];
+            this.selectionvideo3as = (string[])this.BeginnerScri.englishselectionsp[currentAlphabet];
             // randomCreate must be a valid index into every parallel list for this letter. The
             // word, its English counterpart, the localized spelling and the audio path all share
             // that index.
@@ -730,22 +708,10 @@ public class IntermediateScript : MonoBehaviour
         else if (PlayerPrefs.GetInt("LanguageValue") == 3)
         {
             name = BeginnerScri.alphabetAtoZ[currentAlphabet];
-            object selection = this.BeginnerScri.frenchselection[currentAlphabet];
-            if (!(selection is string[]))
-                selection = Boo.Lang.Runtime.RuntimeServices.Coerce(selection, typeof(string[]));
-            this.selectionvideo1 = (string[])selection;
-            selection = this.BeginnerScri.frenchcselectionb[currentAlphabet];
-            if (!(selection is string[]))
-                selection = Boo.Lang.Runtime.RuntimeServices.Coerce(selection, typeof(string[]));
-            this.selectionavideo2 = (string[])selection;
-            selection = this.BeginnerScri.frenchaselection[currentAlphabet];
-            if (!(selection is string[]))
-                selection = Boo.Lang.Runtime.RuntimeServices.Coerce(selection, typeof(string[]));
-            this.selectionAdio1 = (string[])selection;
-            selection = this.BeginnerScri.englishselectionfr[currentAlphabet];
-            if (!(selection is string[]))
-                selection = Boo.Lang.Runtime.RuntimeServices.Coerce(selection, typeof(string[]));
-            this.selectionvideo3af = (string[])selection;
+            this.selectionvideo1 = (string[])this.BeginnerScri.frenchselection[currentAlphabet];
+            this.selectionavideo2 = (string[])this.BeginnerScri.frenchcselectionb[currentAlphabet];
+            this.selectionAdio1 = (string[])this.BeginnerScri.frenchaselection[currentAlphabet];
+            this.selectionvideo3af = (string[])this.BeginnerScri.englishselectionfr[currentAlphabet];
             this.choose1 = this.randomCreate;
             this.valueable = this.selectionvideo1[this.choose1];
             this.valueablea = this.selectionvideo3af[this.choose1];
@@ -756,14 +722,8 @@ public class IntermediateScript : MonoBehaviour
         else
         {
             name = BeginnerScri.alphabetAtoZ[currentAlphabet];
-            object selection = this.BeginnerScri.englishselection[currentAlphabet];
-            if (!(selection is string[]))
-                selection = Boo.Lang.Runtime.RuntimeServices.Coerce(selection, typeof(string[]));
-            this.selectionvideo3 = (string[])selection;
-            selection = this.BeginnerScri.englishselectiona[currentAlphabet];
-            if (!(selection is string[]))
-                selection = Boo.Lang.Runtime.RuntimeServices.Coerce(selection, typeof(string[]));
-            this.selectionvideo3a = (string[])selection;
+            this.selectionvideo3 = (string[])this.BeginnerScri.englishselection[currentAlphabet];
+            this.selectionvideo3a = (string[])this.BeginnerScri.englishselectiona[currentAlphabet];
             this.choose2 = this.randomCreate;
             this.valueable = this.selectionvideo3[this.choose2];
             this.valueablea = this.selectionvideo3a[this.choose2];
@@ -786,10 +746,7 @@ public class IntermediateScript : MonoBehaviour
         int i;
         for (i = 0; i < this.alphabetRealAnimation.Length; i++)
         {
-            object frameData = this.alphabetRealAnimation[i];
-            if (!(frameData is TextAsset))
-                frameData = Boo.Lang.Runtime.RuntimeServices.Coerce(frameData, typeof(TextAsset));
-            this.bindata2 = (TextAsset)frameData;
+            this.bindata2 = (TextAsset)this.alphabetRealAnimation[i];
             // One texture is decoded per frame. With many frames this allocates many textures per
             // round, which the UnloadUnusedAssets call at the top reclaims on the next word.
             this.textureAni = new Texture2D(0, 0, TextureFormat.ARGB32, false);
@@ -822,30 +779,26 @@ public class IntermediateScript : MonoBehaviour
         for (int index = 0; index < clips.Length; index++)
             if (PlayerPrefs.GetInt("LanguageValue") == 1)
             {
-                object entry = clips[index];
-                if (!(entry is AudioClip))
-                    entry = Boo.Lang.Runtime.RuntimeServices.Coerce(entry, typeof(AudioClip));
+                AudioClip entry = (AudioClip)clips[index];
                 // English matches by prefix on the letter name, so every clip whose name begins
                 // with that letter counts toward the two slots.
-                if (((AudioClip)entry).name.StartsWith(name))
+                if (entry.name.StartsWith(name))
                 {
-                    this.audioline[this.checking] = (AudioClip)entry;
+                    this.audioline[this.checking] = entry;
                     this.checking++;
                 }
             }
             else
             {
-                object entry = clips[index];
-                if (!(entry is AudioClip))
-                    entry = Boo.Lang.Runtime.RuntimeServices.Coerce(entry, typeof(AudioClip));
-                if (((AudioClip)entry).name.Equals(this.com))
+                AudioClip entry = (AudioClip)clips[index];
+                if (entry.name.Equals(this.com))
                 {
-                    this.audioline[this.checking] = (AudioClip)entry;
+                    this.audioline[this.checking] = entry;
                     this.checking++;
                 }
-                if (((AudioClip)entry).name.Equals(this.com1))
+                if (entry.name.Equals(this.com1))
                 {
-                    this.audioline[this.checking] = (AudioClip)entry;
+                    this.audioline[this.checking] = entry;
                     this.checking++;
                 }
             }
@@ -1142,7 +1095,7 @@ public class IntermediateScript : MonoBehaviour
     /// </summary>
     public virtual void answerMethod(object ans, object ran)
     {
-        int randome = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ran);
+        int randome = (int)ran;
         if (randome >= 10)
             randome -= 9;
         randome *= 10;
@@ -1332,71 +1285,35 @@ public class IntermediateScript : MonoBehaviour
             // the two RemoveAt calls keep the lists row-aligned.
             BeginnerScri.SelectionMethod1 = BeginnerScri.englishselectionb;
         }
-        object selected = this.BeginnerScri.SelectionMethod[first];
-        if (!(selected is string[]))
-            selected = Boo.Lang.Runtime.RuntimeServices.Coerce(selected, typeof(string[]));
-        this.firstString = (string[])selected;
-        selected = this.BeginnerScri.SelectionMethod1[first];
-        if (!(selected is string[]))
-            selected = Boo.Lang.Runtime.RuntimeServices.Coerce(selected, typeof(string[]));
-        this.firstStringIn = (string[])selected;
+        this.firstString = (string[])this.BeginnerScri.SelectionMethod[first];
+        this.firstStringIn = (string[])this.BeginnerScri.SelectionMethod1[first];
         // After RemoveAt, later indices shift down, and each following Range draws over the
         // shortened length. The list must hold at least six entries, or indexing fails.
         this.BeginnerScri.SelectionMethod.RemoveAt(first);
         this.BeginnerScri.SelectionMethod1.RemoveAt(first);
         this.second = Random.Range(0, this.BeginnerScri.SelectionMethod.length);
-        selected = this.BeginnerScri.SelectionMethod[second];
-        if (!(selected is string[]))
-            selected = Boo.Lang.Runtime.RuntimeServices.Coerce(selected, typeof(string[]));
-        this.secondString = (string[])selected;
-        selected = this.BeginnerScri.SelectionMethod1[second];
-        if (!(selected is string[]))
-            selected = Boo.Lang.Runtime.RuntimeServices.Coerce(selected, typeof(string[]));
-        this.secondStringIn = (string[])selected;
+        this.secondString = (string[])this.BeginnerScri.SelectionMethod[second];
+        this.secondStringIn = (string[])this.BeginnerScri.SelectionMethod1[second];
         this.BeginnerScri.SelectionMethod.RemoveAt(second);
         this.BeginnerScri.SelectionMethod1.RemoveAt(second);
         this.third = Random.Range(0, this.BeginnerScri.SelectionMethod.length);
-        selected = this.BeginnerScri.SelectionMethod[third];
-        if (!(selected is string[]))
-            selected = Boo.Lang.Runtime.RuntimeServices.Coerce(selected, typeof(string[]));
-        this.thirdString = (string[])selected;
-        selected = this.BeginnerScri.SelectionMethod1[third];
-        if (!(selected is string[]))
-            selected = Boo.Lang.Runtime.RuntimeServices.Coerce(selected, typeof(string[]));
-        this.thirdStringIn = (string[])selected;
+        this.thirdString = (string[])this.BeginnerScri.SelectionMethod[third];
+        this.thirdStringIn = (string[])this.BeginnerScri.SelectionMethod1[third];
         this.BeginnerScri.SelectionMethod.RemoveAt(third);
         this.BeginnerScri.SelectionMethod1.RemoveAt(third);
         this.fourth = Random.Range(0, this.BeginnerScri.SelectionMethod.length);
-        selected = this.BeginnerScri.SelectionMethod[fourth];
-        if (!(selected is string[]))
-            selected = Boo.Lang.Runtime.RuntimeServices.Coerce(selected, typeof(string[]));
-        this.fourthString = (string[])selected;
-        selected = this.BeginnerScri.SelectionMethod1[fourth];
-        if (!(selected is string[]))
-            selected = Boo.Lang.Runtime.RuntimeServices.Coerce(selected, typeof(string[]));
-        this.fourthStringIn = (string[])selected;
+        this.fourthString = (string[])this.BeginnerScri.SelectionMethod[fourth];
+        this.fourthStringIn = (string[])this.BeginnerScri.SelectionMethod1[fourth];
         this.BeginnerScri.SelectionMethod.RemoveAt(fourth);
         this.BeginnerScri.SelectionMethod1.RemoveAt(fourth);
         this.fifth = Random.Range(0, this.BeginnerScri.SelectionMethod.length);
-        selected = this.BeginnerScri.SelectionMethod[fifth];
-        if (!(selected is string[]))
-            selected = Boo.Lang.Runtime.RuntimeServices.Coerce(selected, typeof(string[]));
-        this.fifthString = (string[])selected;
-        selected = this.BeginnerScri.SelectionMethod1[fifth];
-        if (!(selected is string[]))
-            selected = Boo.Lang.Runtime.RuntimeServices.Coerce(selected, typeof(string[]));
-        this.fifthStringIn = (string[])selected;
+        this.fifthString = (string[])this.BeginnerScri.SelectionMethod[fifth];
+        this.fifthStringIn = (string[])this.BeginnerScri.SelectionMethod1[fifth];
         this.BeginnerScri.SelectionMethod.RemoveAt(fifth);
         this.BeginnerScri.SelectionMethod1.RemoveAt(fifth);
         this.sixth = Random.Range(0, this.BeginnerScri.SelectionMethod.length);
-        selected = this.BeginnerScri.SelectionMethod[sixth];
-        if (!(selected is string[]))
-            selected = Boo.Lang.Runtime.RuntimeServices.Coerce(selected, typeof(string[]));
-        this.sixthString = (string[])selected;
-        selected = this.BeginnerScri.SelectionMethod1[sixth];
-        if (!(selected is string[]))
-            selected = Boo.Lang.Runtime.RuntimeServices.Coerce(selected, typeof(string[]));
-        this.sixthStringIn = (string[])selected;
+        this.sixthString = (string[])this.BeginnerScri.SelectionMethod[sixth];
+        this.sixthStringIn = (string[])this.BeginnerScri.SelectionMethod1[sixth];
         this.BeginnerScri.SelectionMethod.RemoveAt(sixth);
         this.BeginnerScri.SelectionMethod1.RemoveAt(sixth);
     }
