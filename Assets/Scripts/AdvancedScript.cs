@@ -350,9 +350,9 @@ public class AdvancedScript : MonoBehaviour
         this.labelStyle = new GUIStyle();
         // The nine cells form a 3x3 grid. Columns sit at width/3.2, /1.85 and /1.3, and rows at
         // height/12, /2.9 and /1.6. Update rebuilds the same rectangles every frame.
-        this.firstRect = new Rect(Screen.width / 3.2f, (float) (Screen.height / 12), 400f * this.width, 375f * this.height);
-        this.secondRect = new Rect(Screen.width / 1.85f, (float) (Screen.height / 12), 400f * this.width, 375f * this.height);
-        this.thirdRect = new Rect(Screen.width / 1.3f, (float) (Screen.height / 12), 400f * this.width, 375f * this.height);
+        this.firstRect = new Rect(Screen.width / 3.2f, Screen.height / 12, 400f * this.width, 375f * this.height);
+        this.secondRect = new Rect(Screen.width / 1.85f, Screen.height / 12, 400f * this.width, 375f * this.height);
+        this.thirdRect = new Rect(Screen.width / 1.3f, Screen.height / 12, 400f * this.width, 375f * this.height);
         this.fourthRect = new Rect(Screen.width / 3.2f, Screen.height / 2.9f, 450f * this.width, 375f * this.height);
         this.fifthRect = new Rect(Screen.width / 1.85f, Screen.height / 2.9f, 450f * this.width, 375f * this.height);
         this.sixthRect = new Rect(Screen.width / 1.3f, Screen.height / 2.9f, 450f * this.width, 375f * this.height);
@@ -397,7 +397,7 @@ public class AdvancedScript : MonoBehaviour
         }
         // The wait reads startClip.length even when the load returned nothing, so every greeting
         // path must resolve to an existing clip.
-        yield return new WaitForSeconds((float) this.startClip.length);
+        yield return new WaitForSeconds(this.startClip.length);
         if (PlayerPrefs.GetInt("LanguageValue") == 3)
             tewmpStrAlph = "FrenchAAudio/" + this.BeginnerScri.StartwithAlphaFr[this.first];
         else if (PlayerPrefs.GetInt("LanguageValue") == 2)
@@ -473,12 +473,11 @@ public class AdvancedScript : MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        bool flag = true;
         // The grid is rebuilt every frame so the cells follow resolution or orientation changes;
         // these lines must match the ones in Start.
-        this.firstRect = new Rect(Screen.width / 3.2f, (float) (Screen.height / 12), 400f * this.width, 375f * this.height);
-        this.secondRect = new Rect(Screen.width / 1.85f, (float) (Screen.height / 12), 400f * this.width, 375f * this.height);
-        this.thirdRect = new Rect(Screen.width / 1.3f, (float) (Screen.height / 12), 400f * this.width, 375f * this.height);
+        this.firstRect = new Rect(Screen.width / 3.2f, Screen.height / 12, 400f * this.width, 375f * this.height);
+        this.secondRect = new Rect(Screen.width / 1.85f, Screen.height / 12, 400f * this.width, 375f * this.height);
+        this.thirdRect = new Rect(Screen.width / 1.3f, Screen.height / 12, 400f * this.width, 375f * this.height);
         this.fourthRect = new Rect(Screen.width / 3.2f, Screen.height / 2.9f, 450f * this.width, 375f * this.height);
         this.fifthRect = new Rect(Screen.width / 1.85f, Screen.height / 2.9f, 450f * this.width, 375f * this.height);
         this.sixthRect = new Rect(Screen.width / 1.3f, Screen.height / 2.9f, 450f * this.width, 375f * this.height);
@@ -488,7 +487,7 @@ public class AdvancedScript : MonoBehaviour
         // animationstart is set by NextPressed. Each time the source falls silent, the next clip
         // in audioline is played. Slots 0 and 1 are the two letter clips, and after those the word
         // is spoken.
-        if (this.animationstart == flag)
+        if (this.animationstart)
         {
             this.running = true;
             if (!this.audio.isPlaying)
@@ -505,14 +504,14 @@ public class AdvancedScript : MonoBehaviour
                         if (PlayerPrefs.GetInt("LanguageValue") == 2)
                         {
                             if (PlayerPrefs.GetInt("LettergeValue") == 111)
-                                this.guialphabetstart = this.BeginnerScri.alphabetSpanish[this.currentAlphabet].ToString().ToUpper();
+                                this.guialphabetstart = this.BeginnerScri.alphabetSpanish[this.currentAlphabet].ToUpper();
                             else
-                                this.guialphabetstart = this.BeginnerScri.alphabetSpanish[this.currentAlphabet].ToString().ToLower();
+                                this.guialphabetstart = this.BeginnerScri.alphabetSpanish[this.currentAlphabet].ToLower();
                         }
                         else if (PlayerPrefs.GetInt("LettergeValue") == 111)
-                            this.guialphabetstart = this.BeginnerScri.alphabetAtoZ[this.currentAlphabet].ToString().ToUpper();
+                            this.guialphabetstart = this.BeginnerScri.alphabetAtoZ[this.currentAlphabet].ToUpper();
                         else
-                            this.guialphabetstart = this.BeginnerScri.alphabetAtoZ[this.currentAlphabet].ToString().ToLower();
+                            this.guialphabetstart = this.BeginnerScri.alphabetAtoZ[this.currentAlphabet].ToLower();
                     }
                     this.audio.clip = this.clip;
                     if (this.clip)
@@ -579,7 +578,7 @@ public class AdvancedScript : MonoBehaviour
                 }
             }
         }
-        if (this.frmaestart == flag)
+        if (this.frmaestart)
         {
             // 1/(1/deltaTime) is just deltaTime, so animationTime counts real seconds since the
             // last frame change.
@@ -588,7 +587,7 @@ public class AdvancedScript : MonoBehaviour
                         this.backMain1.normal.background = (Texture2D) this.textureAniArray[this.frame];
             // A frame advances once frameLimit seconds have passed. Only one frame is advanced per
             // Update, so slow frames stretch the animation rather than skip frames.
-            if (!(this.animationTime < (double) this.frameLimit))
+            if (!(this.animationTime < this.frameLimit))
             {
                 this.frame++;
                 this.animationTime = 0f;
@@ -611,12 +610,12 @@ public class AdvancedScript : MonoBehaviour
             }
         }
         // Opening banner. It plays realAniArray forward at 0.025 s per frame.
-        if (this.isframeAnimate == flag)
+        if (this.isframeAnimate)
         {
             this.timeFPS1 = 1f / Time.deltaTime;
             this.animationTime1 += 1f / this.timeFPS1;
                         this.bannerImage.normal.background = (Texture2D) this.realAniArray[this.frame1];
-            if (!(this.animationTime1 < (double) this.frameLimit1))
+            if (!(this.animationTime1 < this.frameLimit1))
             {
                 this.frame1++;
                 this.animationTime1 = 0f;
@@ -639,14 +638,14 @@ public class AdvancedScript : MonoBehaviour
         }
         // Closing banner. It plays reversAniArray backward from index TotalFrame2 and hides Next
         // while it runs.
-        if (this.isframeAnimate1 == flag)
+        if (this.isframeAnimate1)
         {
             this.ContinueStr = string.Empty;
             this.NextBtn.normal.background = null;
             this.timeFPS2 = 1f / Time.deltaTime;
             this.animationTime2 += 1f / this.timeFPS2;
                         this.bannerImage.normal.background = (Texture2D) this.reversAniArray[this.TotalFrame2];
-            if (!(this.animationTime2 < (double) this.frameLimit2))
+            if (!(this.animationTime2 < this.frameLimit2))
             {
                 // TotalFrame2 is both the frame index and the countdown. With 10 frames it shows
                 // indices 9 down to 1 and ends on reaching 0.
@@ -899,7 +898,7 @@ public class AdvancedScript : MonoBehaviour
     /// </summary>
     public virtual void OnGUI()
     {
-        this.Mainwindow = new Rect(0f, 0f, (float) Screen.width, (float) Screen.height);
+        this.Mainwindow = new Rect(0f, 0f, Screen.width, Screen.height);
         this.Mainwindow = GUI.Window(0, this.Mainwindow, this.FunctionMainWindow, string.Empty, this.MainBackground);
     }
 
@@ -923,7 +922,7 @@ public class AdvancedScript : MonoBehaviour
             // smaller font to fit.
             if (PlayerPrefs.GetInt("LanguageValue") == 2 && (this.first == 3 || this.first == 13))
                 this.TextStyle.fontSize = (int) (Screen.width / 4.5f);
-            this.DrawOutline(new Rect((float) (Screen.width / 6), Screen.height / 2.2f, 0f, 0f), this.AlphaString, this.TextStyle, Color.blue);
+            this.DrawOutline(new Rect(Screen.width / 6, Screen.height / 2.2f, 0f, 0f), this.AlphaString, this.TextStyle, Color.blue);
             // A new round starts whenever isbool is false and no word animation is running. It
             // deals nine rows, picks one picture per row and one of the five layouts.
             if (!this.isbool && !this.running)
@@ -987,7 +986,7 @@ public class AdvancedScript : MonoBehaviour
             }
             if (this.isabRandom)
             {
-                GUI.Label(new Rect((float) (Screen.width / 10), 0f, Screen.width / 0.95f, Screen.height / 0.93f), string.Empty, this.bannerImage);
+                GUI.Label(new Rect(Screen.width / 10, 0f, Screen.width / 0.95f, Screen.height / 0.93f), string.Empty, this.bannerImage);
                 // These words use a slightly different animation frame size from the rest;
                 // water-polo uses a third one. The list is compared against both cases because the
                 // caption follows the letter-case setting.
@@ -1022,7 +1021,7 @@ public class AdvancedScript : MonoBehaviour
                     this.TextStyle.fontSize = Screen.width / 18;
                     this.TextStyle.normal.textColor = new Color(0.9882f, 0.5137f, 0.1961f, 1f);
                     this.TextStyle.alignment = TextAnchor.MiddleCenter;
-                    GUI.Label(new Rect((float) (Screen.width / 2), Screen.height / 1.17f, 0f, 0f), this.ContinueStr, this.TextStyle);
+                    GUI.Label(new Rect(Screen.width / 2, Screen.height / 1.17f, 0f, 0f), this.ContinueStr, this.TextStyle);
                     GUI.Label(new Rect(Screen.width / 1.6f, Screen.height / 1.23f, 160f * this.width, 120f * this.height), string.Empty, this.NextBtn);
                     // The invisible tap area covers both the caption and the arrow. It is ignored
                     // while a word animation is running.
@@ -1068,7 +1067,7 @@ public class AdvancedScript : MonoBehaviour
                 this.labelStyle.fontSize = Screen.width / 44;
                 this.AlertBox.normal.background = this.AlertBoxEnglish;
             }
-            GUI.Label(new Rect(1f, 1f, (float) Screen.width, (float) Screen.height), string.Empty, this.AlertBox);
+            GUI.Label(new Rect(1f, 1f, Screen.width, Screen.height), string.Empty, this.AlertBox);
             // The answer field accepts at most 10 characters.
             this.answer = GUI.TextField(new Rect(Screen.width / 2.02f, Screen.height / 1.3f, 225f * this.width, 125f * this.height), this.answer, 10);
             this.labelStyle.fontStyle = FontStyle.Italic;
@@ -1120,10 +1119,10 @@ public class AdvancedScript : MonoBehaviour
             // The wrong-answer alert is drawn over the question until OK clears alertString.
             if (!string.IsNullOrEmpty(this.alertString))
             {
-                GUI.Label(new Rect((float) (Screen.width / 4), (float) (Screen.height / 5), 1000f * this.width, 1000f * this.height), string.Empty, this.alertNowBox);
+                GUI.Label(new Rect(Screen.width / 4, Screen.height / 5, 1000f * this.width, 1000f * this.height), string.Empty, this.alertNowBox);
                 this.labelStyle.normal.textColor = Color.white;
                 this.labelStyle.fontSize = Screen.width / 26;
-                GUI.Label(new Rect((float) (Screen.width / 2), Screen.height / 2.5f, 0f, 0f), this.alertString, this.labelStyle);
+                GUI.Label(new Rect(Screen.width / 2, Screen.height / 2.5f, 0f, 0f), this.alertString, this.labelStyle);
                 if (GUI.Button(new Rect(Screen.width / 2.55f, Screen.height / 1.6f, 400f * this.width, 225f * this.height), this.okString, this.labelStyle))
                 {
                     this.alertString = string.Empty;
@@ -1499,7 +1498,7 @@ public class AdvancedScript : MonoBehaviour
         if (this.guialphabetlast.Length > 8)
         {
             this.TextStyle.fontSize = Screen.width / 12;
-            this.FirstAlphaRect = new Rect(Screen.width / 3.2f, (float) (Screen.height / 7), 0f, 0f);
+            this.FirstAlphaRect = new Rect(Screen.width / 3.2f, Screen.height / 7, 0f, 0f);
         }
         if (this.guialphabetlast.Length > 10)
         {
@@ -1518,7 +1517,7 @@ public class AdvancedScript : MonoBehaviour
         }
         // Letter index 8 is shifted left to width/4.
         if (this.currentAlphabet == 8)
-            this.FirstAlphaRect.x = (float) (Screen.width / 4);
+            this.FirstAlphaRect.x = Screen.width / 4;
         this.DrawOutline(this.FirstAlphaRect, this.guialphabetlast, this.TextStyle, Color.white);
         this.TextStyle.normal.textColor = new Color(0.9412f, 0.1922f, 0.8275f, 1f);
         this.DrawOutline(this.FirstAlphaRect, this.guialphabetstart, this.TextStyle, Color.white);
@@ -1534,14 +1533,14 @@ public class AdvancedScript : MonoBehaviour
         if (PlayerPrefs.GetInt("LanguageValue") == 2)
         {
             if (PlayerPrefs.GetInt("LettergeValue") == 111)
-                this.AlphaString = this.BeginnerScri.alphabetSpanish[this.first].ToString().ToUpper();
+                this.AlphaString = this.BeginnerScri.alphabetSpanish[this.first].ToUpper();
             else
-                this.AlphaString = this.BeginnerScri.alphabetSpanish[this.first].ToString().ToLower();
+                this.AlphaString = this.BeginnerScri.alphabetSpanish[this.first].ToLower();
         }
         else if (PlayerPrefs.GetInt("LettergeValue") == 111)
-            this.AlphaString = this.BeginnerScri.alphabetAtoZ[this.first].ToString().ToUpper();
+            this.AlphaString = this.BeginnerScri.alphabetAtoZ[this.first].ToUpper();
         else
-            this.AlphaString = this.BeginnerScri.alphabetAtoZ[this.first].ToString().ToLower();
+            this.AlphaString = this.BeginnerScri.alphabetAtoZ[this.first].ToLower();
     }
 
     /// <summary>
@@ -1553,19 +1552,19 @@ public class AdvancedScript : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("LanguageValue") == 3)
         {
-            this.BeginnerScri.SelectionMethod = (Array) (System.Array) this.BeginnerScri.frenchselectionb;
-            this.BeginnerScri.SelectionMethod1 = (Array) (System.Array) this.BeginnerScri.frenchcselectionb;
+            this.BeginnerScri.SelectionMethod = this.BeginnerScri.frenchselectionb;
+            this.BeginnerScri.SelectionMethod1 = this.BeginnerScri.frenchcselectionb;
         }
         else if (PlayerPrefs.GetInt("LanguageValue") == 2)
         {
-            this.BeginnerScri.SelectionMethod = (Array) (System.Array) this.BeginnerScri.spanishselectionb;
-            this.BeginnerScri.SelectionMethod1 = (Array) (System.Array) this.BeginnerScri.spanishcselectionb;
+            this.BeginnerScri.SelectionMethod = this.BeginnerScri.spanishselectionb;
+            this.BeginnerScri.SelectionMethod1 = this.BeginnerScri.spanishcselectionb;
         }
         else
         {
-            this.BeginnerScri.SelectionMethod = (Array) (System.Array) this.BeginnerScri.englishselectionb;
+            this.BeginnerScri.SelectionMethod = this.BeginnerScri.englishselectionb;
             // English has no separate answer table, so both lists point to the same table.
-            this.BeginnerScri.SelectionMethod1 = (Array) (System.Array) this.BeginnerScri.englishselectionb;
+            this.BeginnerScri.SelectionMethod1 = this.BeginnerScri.englishselectionb;
         }
         this.firstString = (string[]) this.BeginnerScri.SelectionMethod[this.first];
         this.firstStringIn = (string[]) this.BeginnerScri.SelectionMethod1[this.first];

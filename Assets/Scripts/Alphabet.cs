@@ -426,8 +426,8 @@ public class Alphabet : MonoBehaviour {
 	/// </summary>
 	void Start() {
 		///screen ratio...
-		width = (float)Screen.width / 2048.0f; 
-		height = (float)Screen.height / 1536.0f;
+		width = Screen.width / 2048.0f; 
+		height = Screen.height / 1536.0f;
 		
 		guialphabetstart= string.Empty;
 		guialphabetmiddle= string.Empty;
@@ -1125,10 +1125,10 @@ public class Alphabet : MonoBehaviour {
 		
 		// Frame timing: with 8 or more frames each frame lasts 0.125 s. With fewer frames the
 		// whole loop lasts 1 s, so 4 frames last 0.25 s each.
-		TotalFrame = (int)alphabetRealAnimation.Length;
+		TotalFrame = alphabetRealAnimation.Length;
 		if(TotalFrame>=8)
 		{
-			frameLimit=(float)0.125f;
+			frameLimit=0.125f;
 		}
 		else
 		{

@@ -382,13 +382,13 @@ public class IntermediateScript : MonoBehaviour
                     if (audiorate == 0)
                         if (PlayerPrefs.GetInt("LanguageValue") == 2)
                             if (PlayerPrefs.GetInt("LettergeValue") == 111)
-                                guialphabetstart = BeginnerScri.alphabetSpanish[currentAlphabet].ToString().ToUpper();
+                                guialphabetstart = BeginnerScri.alphabetSpanish[currentAlphabet].ToUpper();
                             else
-                                guialphabetstart = BeginnerScri.alphabetSpanish[currentAlphabet].ToString().ToLower();
+                                guialphabetstart = BeginnerScri.alphabetSpanish[currentAlphabet].ToLower();
                         else if (PlayerPrefs.GetInt("LettergeValue") == 111)
-                            guialphabetstart = BeginnerScri.alphabetAtoZ[currentAlphabet].ToString().ToUpper();
+                            guialphabetstart = BeginnerScri.alphabetAtoZ[currentAlphabet].ToUpper();
                         else
-                            guialphabetstart = BeginnerScri.alphabetAtoZ[currentAlphabet].ToString().ToLower();
+                            guialphabetstart = BeginnerScri.alphabetAtoZ[currentAlphabet].ToLower();
                     audio.clip = clip;
                     if (clip)
                         audio.Play();
@@ -1766,13 +1766,13 @@ public class IntermediateScript : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("LanguageValue") == 2)
             if (PlayerPrefs.GetInt("LettergeValue") == 111)
-                AlphaString = BeginnerScri.alphabetSpanish[first].ToString().ToUpper();
+                AlphaString = BeginnerScri.alphabetSpanish[first].ToUpper();
             else
-                AlphaString = BeginnerScri.alphabetSpanish[first].ToString().ToLower();
+                AlphaString = BeginnerScri.alphabetSpanish[first].ToLower();
         else if (PlayerPrefs.GetInt("LettergeValue") == 111)
-            AlphaString = BeginnerScri.alphabetAtoZ[first].ToString().ToUpper();
+            AlphaString = BeginnerScri.alphabetAtoZ[first].ToUpper();
         else
-            AlphaString = BeginnerScri.alphabetAtoZ[first].ToString().ToLower();
+            AlphaString = BeginnerScri.alphabetAtoZ[first].ToLower();
     }
 
     /// <summary>

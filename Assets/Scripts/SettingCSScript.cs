@@ -67,7 +67,7 @@ public class SettingCSScript : MonoBehaviour
 	
 	void OnGUI()
 	{
-		Rect windowRect = new Rect (0, 0, (float)Screen.width, (float)Screen.height);    
+		Rect windowRect = new Rect (0, 0, Screen.width, Screen.height);    
 		// One full-screen window per frame; FunctionMainWindow draws all controls inside it, so
 		// rects there are relative to the window at the origin.
 		windowRect = GUI.Window(0, windowRect, FunctionMainWindow, string.Empty,MainBackground);  
