@@ -230,10 +230,10 @@ public class AdvancedScript : MonoBehaviour
     private AudioClip ComplClip;
     private AudioClip startClip;
     private int randomSnd11;
-    private string tewmpStr;
+    private string startClipPath;
     private AudioClip startClipAlp;
-    private string tewmpStrAlph;
-    private int mosko;
+    private string startClipAlpPath;
+    private int clipNumber;
     private string[] selectionvideo;
     private string[] selectionvieo;
     private string[] selectionAdio;
@@ -245,9 +245,9 @@ public class AdvancedScript : MonoBehaviour
     private string[] selectionvideo3;
     private string[] selectionvideo3a;
     private object[] audioData;
-    private string com;
-    private string com1;
-    private int checking;
+    private string firstClipName;
+    private string secondClipName;
+    private int matchedClips;
     private AudioClip clip;
     private string abc;
     private Texture2D texture;
@@ -382,14 +382,14 @@ public class AdvancedScript : MonoBehaviour
         // French and Spanish lists. Those lists must therefore be at least as long as
         // StartSoundSel.
         this.randomSnd11 = UnityEngine.Random.Range(0, this.BeginnerScri.StartSoundSel.Length);
-        string tewmpStr;
+        string startClipPath;
         if (PlayerPrefs.GetInt("LanguageValue") == 3)
-            tewmpStr = this.BeginnerScri.Folder[3] + this.BeginnerScri.StartSoundSelFrr[this.randomSnd11];
+            startClipPath = this.BeginnerScri.Folder[3] + this.BeginnerScri.StartSoundSelFrr[this.randomSnd11];
         else if (PlayerPrefs.GetInt("LanguageValue") == 2)
-            tewmpStr = this.BeginnerScri.Folder[2] + this.BeginnerScri.StartSoundSelSpp[this.randomSnd11];
+            startClipPath = this.BeginnerScri.Folder[2] + this.BeginnerScri.StartSoundSelSpp[this.randomSnd11];
         else
-            tewmpStr = this.BeginnerScri.Folder[1] + this.BeginnerScri.StartSoundSel[this.randomSnd11];
-        this.startClip = Resources.Load(tewmpStr) as AudioClip;
+            startClipPath = this.BeginnerScri.Folder[1] + this.BeginnerScri.StartSoundSel[this.randomSnd11];
+        this.startClip = Resources.Load(startClipPath) as AudioClip;
         if (this.startClip)
         {
             this.audio.clip = this.startClip;
@@ -399,12 +399,12 @@ public class AdvancedScript : MonoBehaviour
         // path must resolve to an existing clip.
         yield return new WaitForSeconds(this.startClip.length);
         if (PlayerPrefs.GetInt("LanguageValue") == 3)
-            tewmpStrAlph = "FrenchAAudio/" + this.BeginnerScri.StartwithAlphaFr[this.first];
+            startClipAlpPath = "FrenchAAudio/" + this.BeginnerScri.StartwithAlphaFr[this.first];
         else if (PlayerPrefs.GetInt("LanguageValue") == 2)
-            tewmpStrAlph = "SpanishAAAudio/" + this.BeginnerScri.StartwithAlphaSp[this.first];
+            startClipAlpPath = "SpanishAAAudio/" + this.BeginnerScri.StartwithAlphaSp[this.first];
         else
-            tewmpStrAlph = "AllAudio/" + this.BeginnerScri.StartwithAlpha[this.first];
-        this.startClipAlp = Resources.Load(tewmpStrAlph) as AudioClip;
+            startClipAlpPath = "AllAudio/" + this.BeginnerScri.StartwithAlpha[this.first];
+        this.startClipAlp = Resources.Load(startClipAlpPath) as AudioClip;
         if (this.startClipAlp)
         {
             this.audio.clip = this.startClipAlp;
@@ -849,12 +849,12 @@ public class AdvancedScript : MonoBehaviour
         this.audioline = new object[2];
         // Non-English letter clips are named by number: currentAlphabet k uses "2k+1" and "2k+2".
         // Letter 3 looks for clips "7" and "8".
-        this.mosko = this.currentAlphabet * 2;
-        this.mosko++;
-        this.com = this.mosko.ToString();
-        this.mosko++;
-        this.com1 = this.mosko.ToString();
-        this.checking = 0;
+        this.clipNumber = this.currentAlphabet * 2;
+        this.clipNumber++;
+        this.firstClipName = this.clipNumber.ToString();
+        this.clipNumber++;
+        this.secondClipName = this.clipNumber.ToString();
+        this.matchedClips = 0;
         object[] clips = this.audioData;
         for (int i = 0; i < clips.Length; i++)
         {
@@ -865,21 +865,21 @@ public class AdvancedScript : MonoBehaviour
                 // overflow the two-slot audioline.
                 if (audioClip.name.StartsWith(this.name))
                 {
-                    this.audioline[this.checking] = audioClip;
-                    this.checking++;
+                    this.audioline[this.matchedClips] = audioClip;
+                    this.matchedClips++;
                 }
             }
             else
             {
-                if (audioClip.name.Equals(this.com))
+                if (audioClip.name.Equals(this.firstClipName))
                 {
-                    this.audioline[this.checking] = audioClip;
-                    this.checking++;
+                    this.audioline[this.matchedClips] = audioClip;
+                    this.matchedClips++;
                 }
-                if (audioClip.name.Equals(this.com1))
+                if (audioClip.name.Equals(this.secondClipName))
                 {
-                    this.audioline[this.checking] = audioClip;
-                    this.checking++;
+                    this.audioline[this.matchedClips] = audioClip;
+                    this.matchedClips++;
                 }
             }
         }

@@ -683,34 +683,34 @@ public class Alphabet : MonoBehaviour {
 			if (!audio.isPlaying) {		
 				if (audiorate < 2) {
 					
-					AudioClip ui = (AudioClip)audioline[audiorate];
+					AudioClip letterClip = (AudioClip)audioline[audiorate];
 					
 					if (audiorate == 0)
 					{
 						if (PlayerPrefs.GetInt ("LanguageValue") == 2) {
 							if (PlayerPrefs.GetInt ("LettergeValue") == 111)
 							{
-								guialphabetstart = alphabetSpanish [currentAlphabet].ToString ().ToUpper ();
+								guialphabetstart = alphabetSpanish [currentAlphabet].ToUpper ();
 							}
 							else {
-								guialphabetstart = alphabetSpanish [currentAlphabet].ToString ().ToLower ();
+								guialphabetstart = alphabetSpanish [currentAlphabet].ToLower ();
 							}
 						}
 						else {
 							if (PlayerPrefs.GetInt ("LettergeValue") == 111)
 							{
-								guialphabetstart = alphabetAtoZ [currentAlphabet].ToString ().ToUpper ();
+								guialphabetstart = alphabetAtoZ [currentAlphabet].ToUpper ();
 							}
 							else {
-								guialphabetstart = alphabetAtoZ [currentAlphabet].ToString ().ToLower ();
+								guialphabetstart = alphabetAtoZ [currentAlphabet].ToLower ();
 							}
 						}		
 					}
-					audio.clip = ui;
+					audio.clip = letterClip;
 					
 					// A missing clip still advances audiorate. This keeps the sequence from
 					// stalling, but it also skips the label motion for that step.
-					if (ui) {
+					if (letterClip) {
 						StartCoroutine(MotionLabel());
 						audio.Play();
 					}
@@ -776,9 +776,7 @@ public class Alphabet : MonoBehaviour {
 			
 			// The frame is pulled from textureAniArray every update, so any change to frame shows
 			// up on the next drawn frame.
-			Texture2D um = (Texture2D)textureAniArray[frame];
-			
-			MainBackground.normal.background = um;
+			MainBackground.normal.background = (Texture2D)textureAniArray[frame];
 			
 			if(animationTime >= frameLimit) {
 				frame += 1;
@@ -935,7 +933,7 @@ public class Alphabet : MonoBehaviour {
 	/// must set currentAlphabet to a valid index first: 0 to 28 for Spanish, 0 to 25 otherwise.
 	/// </summary>
 	public void NextPressed(){
-		string am = null;
+		string letter = null;
 		start=false;
 		
 		guialphabetlast= string.Empty;
@@ -948,15 +946,15 @@ public class Alphabet : MonoBehaviour {
 		Resources.UnloadUnusedAssets();
 
 		if (PlayerPrefs.GetInt("LanguageValue") == 2) {
-						am = alphabetSpanish [currentAlphabet];
+						letter = alphabetSpanish [currentAlphabet];
 						// The four Spanish lists are read at the same index, choose. Each letter's
 						// entries must have the same length in all four lists, or the lookups
 						// below go out of range.
-						string[] um = (string[])spanishselection [currentAlphabet];
-						string[] ui = (string[])spanishcselection [currentAlphabet];
-						string[] uii = (string[])spanishaselection [currentAlphabet];
+						string[] words = (string[])spanishselection [currentAlphabet];
+						string[] shownWords = (string[])spanishcselection [currentAlphabet];
+						string[] audioWords = (string[])spanishaselection [currentAlphabet];
 						
-						string[] uj = (string[])englishselectionsp [currentAlphabet];
+						string[] secondClips = (string[])englishselectionsp [currentAlphabet];
 						
 						// randomStp is false after a Previous or Next press, so a new letter
 						// starts on a random word. Repeated taps on the same letter then step
@@ -964,73 +962,73 @@ public class Alphabet : MonoBehaviour {
 						// at choose 2 goes back to 0.
 						if (!randomStp) {
 								randomStp = true;
-								choose = UnityEngine.Random.Range (0, um.Length);
+								choose = UnityEngine.Random.Range (0, words.Length);
 						} else {
-								if (choose < um.Length - 1) {
+								if (choose < words.Length - 1) {
 										choose = choose + 1;
-								} else if (choose >= um.Length - 1) {
+								} else if (choose >= words.Length - 1) {
 										choose = 0;
 								}
 						}
-						valueable = um [choose];
-						valueablea = uj [choose];
+						valueable = words [choose];
+						valueablea = secondClips [choose];
 
 						// For Spanish, morevalueable holds the name shown on screen (the sc* list)
 						// and moreValueableAudio names the clip to load (the sb* list). They can
 						// differ only in spelling, as in "chocolate" and "chocolates".
-						morevalueable = ui [choose];
-						moreValueableAudio = uii [choose];
+						morevalueable = shownWords [choose];
+						moreValueableAudio = audioWords [choose];
 						
 						morevalueablea = valueablea;
 
 		} else if (PlayerPrefs.GetInt("LanguageValue") == 3) {
 			// French uses alphabetAtoZ because it has 26 letters, the same as English. Only
 			// Spanish has the extra letters ch, ll and Ñ.
-			am = alphabetAtoZ [currentAlphabet];
-			string[] un = (string[])frenchselection [currentAlphabet];
-			string[] uo = (string[])frenchcselection [currentAlphabet];
-			string[] up = (string[])frenchaselection [currentAlphabet];
+			letter = alphabetAtoZ [currentAlphabet];
+			string[] words = (string[])frenchselection [currentAlphabet];
+			string[] shownWords = (string[])frenchcselection [currentAlphabet];
+			string[] audioWords = (string[])frenchaselection [currentAlphabet];
 			
-			string[] uq = (string[])englishselectionfr [currentAlphabet];
+			string[] secondClips = (string[])englishselectionfr [currentAlphabet];
 
 			if (!randomStp) {
 				randomStp = true;
-				choose1 = UnityEngine.Random.Range (0, un.Length);
+				choose1 = UnityEngine.Random.Range (0, words.Length);
 			}
 			else {
-				if (choose1 < un.Length - 1) {
+				if (choose1 < words.Length - 1) {
 					choose1 = choose1 + 1;
 				}
-				else if (choose1 >= un.Length - 1) {
+				else if (choose1 >= words.Length - 1) {
 					choose1 = 0;
 				}
 			}
-			valueable = un [choose1];
-			valueablea = uq [choose1];
+			valueable = words [choose1];
+			valueablea = secondClips [choose1];
 			
-			morevalueable = uo [choose1];
-			moreValueableAudio = up [choose1];
+			morevalueable = shownWords [choose1];
+			moreValueableAudio = audioWords [choose1];
 			
 			morevalueablea = valueablea;
 		}
 		else {
-						am = alphabetAtoZ [currentAlphabet];
-						string[] ur = (string[])englishselection [currentAlphabet];
-						string[] ut = (string[])englishselectiona [currentAlphabet];
+						letter = alphabetAtoZ [currentAlphabet];
+						string[] words = (string[])englishselection [currentAlphabet];
+						string[] secondClips = (string[])englishselectiona [currentAlphabet];
 						
 						if (!randomStp) {
 								randomStp = true;
-								choose2 = UnityEngine.Random.Range (0, ur.Length);
+								choose2 = UnityEngine.Random.Range (0, words.Length);
 						} else {
-								if (choose2 < ur.Length - 1) {
+								if (choose2 < words.Length - 1) {
 										choose2 = choose2 + 1;
-								} else if (choose2 >= ur.Length - 1) {
+								} else if (choose2 >= words.Length - 1) {
 										choose2 = 0;
 								}
 						}
 						
-						valueable = ur [choose2];
-						valueablea = ut [choose2];
+						valueable = words [choose2];
+						valueablea = secondClips [choose2];
 
 						// English shows and plays the same word, so the display and audio names
 						// are both taken from the one list.
@@ -1068,50 +1066,50 @@ public class Alphabet : MonoBehaviour {
 
 
 
-		object[] mo = null;
+		object[] letterClips = null;
 		if (PlayerPrefs.GetInt("LanguageValue") == 2) {
-			mo = Resources.LoadAll ("SpanishAAAudio", typeof(AudioClip));
+			letterClips = Resources.LoadAll ("SpanishAAAudio", typeof(AudioClip));
 		} else if (PlayerPrefs.GetInt("LanguageValue") == 3) {
-			mo = Resources.LoadAll ("FrenchAAudio", typeof(AudioClip));
+			letterClips = Resources.LoadAll ("FrenchAAudio", typeof(AudioClip));
 		} else {
 			if (PlayerPrefs.GetInt ("AudioValue") == 22)
 			{
-				mo = Resources.LoadAll ("AsAudio", typeof(AudioClip));
+				letterClips = Resources.LoadAll ("AsAudio", typeof(AudioClip));
 			}
 			else {
-				mo = Resources.LoadAll ("AllAudio", typeof(AudioClip));
+				letterClips = Resources.LoadAll ("AllAudio", typeof(AudioClip));
 			}
 		}
 		audioline =  new object[2];
 
 		// Outside English, the two letter clips are named by number. For letter index i they are
 		// named 2i+1 and 2i+2, so index 3 looks for "7" and then "8".
-		int uu = currentAlphabet * 2;
-		uu = uu + 1;
+		int clipNumber = currentAlphabet * 2;
+		clipNumber = clipNumber + 1;
 
-		string em = uu.ToString ();
-		uu = uu + 1;
-		string at = uu.ToString ();
-		int iu = 0;
+		string firstClipName = clipNumber.ToString ();
+		clipNumber = clipNumber + 1;
+		string secondClipName = clipNumber.ToString ();
+		int matchedClips = 0;
 		
 		
 		// At most two clips may match, because audioline holds only two. In English every clip
 		// whose name starts with the letter matches, so the folder must contain exactly two clips
 		// per letter prefix.
-		for (int o =0; o < mo.Length; o++) {
+		for (int o =0; o < letterClips.Length; o++) {
 			if (PlayerPrefs.GetInt("LanguageValue") == 1) {
-				if (((AudioClip)mo [o]).name.StartsWith (am)) {
-					audioline [iu] = (AudioClip)mo [o];
-					iu = iu + 1;
+				if (((AudioClip)letterClips [o]).name.StartsWith (letter)) {
+					audioline [matchedClips] = (AudioClip)letterClips [o];
+					matchedClips = matchedClips + 1;
 				}
 			} else {
-				if (((AudioClip)mo [o]).name.Equals (em)) {
-					audioline [iu] = (AudioClip)mo [o];
-					iu = iu + 1;
+				if (((AudioClip)letterClips [o]).name.Equals (firstClipName)) {
+					audioline [matchedClips] = (AudioClip)letterClips [o];
+					matchedClips = matchedClips + 1;
 				}
-				if (((AudioClip)mo [o]).name.Equals (at)) {
-					audioline [iu] = (AudioClip)mo [o];
-					iu = iu + 1;
+				if (((AudioClip)letterClips [o]).name.Equals (secondClipName)) {
+					audioline [matchedClips] = (AudioClip)letterClips [o];
+					matchedClips = matchedClips + 1;
 				}
 			}
 		}

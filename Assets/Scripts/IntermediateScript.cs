@@ -212,10 +212,10 @@ public class IntermediateScript : MonoBehaviour
     private AudioClip ComplClip;
     private AudioClip startClip;
     private int randomSnd11;
-    private string tewmpStr;
+    private string startClipPath;
     private AudioClip startClipAlp;
-    private string tewmpStrAlph;
-    private int mosko;
+    private string startClipAlpPath;
+    private int clipNumber;
     private string[] selectionvideo;
     private string[] selectionvieo;
     private string[] selectionAdio;
@@ -227,9 +227,9 @@ public class IntermediateScript : MonoBehaviour
     private string[] selectionvideo3;
     private string[] selectionvideo3a;
     private object[] audioData;
-    private string com;
-    private string com1;
-    private int checking;
+    private string firstClipName;
+    private string secondClipName;
+    private int matchedClips;
     public BeginnerScript BeginnerScri;
     private AudioClip clip;
     public object[] textureAniArray;
@@ -277,12 +277,12 @@ public class IntermediateScript : MonoBehaviour
         // LanguageValue 3 selects French, 2 selects Spanish, and anything else selects English.
         // Folder[1..3] holds the matching resource folder prefix.
         if (PlayerPrefs.GetInt("LanguageValue") == 3)
-            tewmpStr = BeginnerScri.Folder[3] + BeginnerScri.StartSoundSelFrr[randomSnd11];
+            startClipPath = BeginnerScri.Folder[3] + BeginnerScri.StartSoundSelFrr[randomSnd11];
         else if (PlayerPrefs.GetInt("LanguageValue") == 2)
-            tewmpStr = BeginnerScri.Folder[2] + BeginnerScri.StartSoundSelSpp[randomSnd11];
+            startClipPath = BeginnerScri.Folder[2] + BeginnerScri.StartSoundSelSpp[randomSnd11];
         else
-            tewmpStr = BeginnerScri.Folder[1] + BeginnerScri.StartSoundSel[randomSnd11];
-        startClip = Resources.Load(tewmpStr) as AudioClip;
+            startClipPath = BeginnerScri.Folder[1] + BeginnerScri.StartSoundSel[randomSnd11];
+        startClip = Resources.Load(startClipPath) as AudioClip;
         if (startClip)
         {
             audio.clip = startClip;
@@ -295,12 +295,12 @@ public class IntermediateScript : MonoBehaviour
         // The letter prompt is indexed by first, the letter currently selected, so it announces
         // the letter the child must match.
         if (PlayerPrefs.GetInt("LanguageValue") == 3)
-            tewmpStrAlph = "FrenchAAudio/" + BeginnerScri.StartwithAlphaFr[first];
+            startClipAlpPath = "FrenchAAudio/" + BeginnerScri.StartwithAlphaFr[first];
         else if (PlayerPrefs.GetInt("LanguageValue") == 2)
-            tewmpStrAlph = "SpanishAAAudio/" + BeginnerScri.StartwithAlphaSp[first];
+            startClipAlpPath = "SpanishAAAudio/" + BeginnerScri.StartwithAlphaSp[first];
         else
-            tewmpStrAlph = "AllAudio/" + BeginnerScri.StartwithAlpha[first];
-        startClipAlp = Resources.Load(tewmpStrAlph) as AudioClip;
+            startClipAlpPath = "AllAudio/" + BeginnerScri.StartwithAlpha[first];
+        startClipAlp = Resources.Load(startClipAlpPath) as AudioClip;
         if (startClipAlp)
         {
             audio.clip = startClipAlp;
@@ -767,12 +767,12 @@ public class IntermediateScript : MonoBehaviour
         audioline = new object[2];
         // Non-English clips are named by number. The letter at index n uses clips "2n+1" and
         // "2n+2", so letter 3 uses "7" and "8".
-        this.mosko = this.currentAlphabet * 2;
-        this.mosko++;
-        this.com = this.mosko.ToString();
-        this.mosko++;
-        this.com1 = this.mosko.ToString();
-        checking = 0;
+        this.clipNumber = this.currentAlphabet * 2;
+        this.clipNumber++;
+        this.firstClipName = this.clipNumber.ToString();
+        this.clipNumber++;
+        this.secondClipName = this.clipNumber.ToString();
+        matchedClips = 0;
         object[] clips = audioData;
         // Every clip is scanned. Only two matches fit in audioline, and a third match would
         // overrun the two-slot array.
@@ -784,22 +784,22 @@ public class IntermediateScript : MonoBehaviour
                 // with that letter counts toward the two slots.
                 if (entry.name.StartsWith(name))
                 {
-                    this.audioline[this.checking] = entry;
-                    this.checking++;
+                    this.audioline[this.matchedClips] = entry;
+                    this.matchedClips++;
                 }
             }
             else
             {
                 AudioClip entry = (AudioClip)clips[index];
-                if (entry.name.Equals(this.com))
+                if (entry.name.Equals(this.firstClipName))
                 {
-                    this.audioline[this.checking] = entry;
-                    this.checking++;
+                    this.audioline[this.matchedClips] = entry;
+                    this.matchedClips++;
                 }
-                if (entry.name.Equals(this.com1))
+                if (entry.name.Equals(this.secondClipName))
                 {
-                    this.audioline[this.checking] = entry;
-                    this.checking++;
+                    this.audioline[this.matchedClips] = entry;
+                    this.matchedClips++;
                 }
             }
         // Starting playback last ensures audioline is fully populated before Update reads it.
