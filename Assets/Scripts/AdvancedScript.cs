@@ -520,7 +520,7 @@ public class AdvancedScript : MonoBehaviour
                 }
                 else
                 {
-                    // abc is set per language here, but the shown code never reads it.
+                    // abc is set per language here, but nothing reads it.
                     this.abc = "A";
                     if (PlayerPrefs.GetInt("LanguageValue") == 2)
                     {
@@ -821,7 +821,7 @@ public class AdvancedScript : MonoBehaviour
             this.morevalueable = this.valueable;
             this.morevalueablea = this.valueablea;
         }
-        // The result is stored in textures, which the shown code never reads again.
+        // The result is stored in textures, which nothing reads again.
         this.textures = Resources.LoadAll("Dummy", typeof(TextAsset));
         // valueable is a Resources folder of TextAssets, one per animation frame. Loading order
         // decides the frame order.
@@ -1617,7 +1617,7 @@ public class AdvancedScript : MonoBehaviour
 
     private bool AlphabetButton(float position, float buttonWidth, GUIStyle style)
     {
-        return GUI.Button(new Rect(this.BeginnerScri.widd * position, this.BeginnerScri.hemity, buttonWidth, this.BeginnerScri.heit), string.Empty, style);
+        return GUI.Button(new Rect(this.BeginnerScri.letterSpacing * position, this.BeginnerScri.letterBarTop, buttonWidth, this.BeginnerScri.letterHeight), string.Empty, style);
     }
 
     /// <summary>
@@ -1655,18 +1655,18 @@ public class AdvancedScript : MonoBehaviour
         int language = PlayerPrefs.GetInt("LanguageValue");
         if (language == 2)
         {
-            this.BeginnerScri.widd = Screen.width / 29.4f;
-            this.BeginnerScri.widseq = 110f * this.width;
-            this.BeginnerScri.heit = 120f * this.height;
+            this.BeginnerScri.letterSpacing = Screen.width / 29.4f;
+            this.BeginnerScri.letterWidth = 110f * this.width;
+            this.BeginnerScri.letterHeight = 120f * this.height;
         }
         else
         {
-            this.BeginnerScri.widd = Screen.width / 27.05f;
-            this.BeginnerScri.widseq = 120f * this.width;
-            this.BeginnerScri.heit = 125f * this.height;
+            this.BeginnerScri.letterSpacing = Screen.width / 27.05f;
+            this.BeginnerScri.letterWidth = 120f * this.width;
+            this.BeginnerScri.letterHeight = 125f * this.height;
         }
-        this.BeginnerScri.hemity = Screen.height / 1.1f;
-        float seq = this.BeginnerScri.widseq;
+        this.BeginnerScri.letterBarTop = Screen.height / 1.1f;
+        float seq = this.BeginnerScri.letterWidth;
         this.SelectLetter(0f, seq, letters[0], 0);
         this.SelectLetter(1f, seq, letters[1], 1);
         if (language == 1)

@@ -1783,22 +1783,22 @@ public class IntermediateScript : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("LanguageValue") == 2)
         {
-            // Spanish has more letters in the bar, so spacing and button size are reduced. widd is
-            // the step between buttons; at 2048 px wide it is 2048/29.4 ≈ 70 px.
-            BeginnerScri.widd = Screen.width / 29.4f;
-            BeginnerScri.widseq = 110 * width;
-            BeginnerScri.heit = 120 * height;
+            // Spanish has more letters in the bar, so spacing and button size are reduced.
+            // letterSpacing is the step between buttons; at 2048 px wide it is 2048/29.4 ≈ 70 px.
+            BeginnerScri.letterSpacing = Screen.width / 29.4f;
+            BeginnerScri.letterWidth = 110 * width;
+            BeginnerScri.letterHeight = 120 * height;
         }
         else
         {
-            BeginnerScri.widd = Screen.width / 27.05f;
-            BeginnerScri.widseq = 120 * width;
-            BeginnerScri.heit = 125 * height;
+            BeginnerScri.letterSpacing = Screen.width / 27.05f;
+            BeginnerScri.letterWidth = 120 * width;
+            BeginnerScri.letterHeight = 125 * height;
         }
-        BeginnerScri.hemity = Screen.height / 1.1f;
+        BeginnerScri.letterBarTop = Screen.height / 1.1f;
         // Free letters respond only while no audio plays and donttouch is clear, so a letter
         // cannot be switched mid-prompt.
-        if (GUI.Button(new Rect(0, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetA) && !audio.isPlaying && !this.donttouch)
+        if (GUI.Button(new Rect(0, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetA) && !audio.isPlaying && !this.donttouch)
         {
             first = 0;
             isbool = false;
@@ -1808,7 +1808,7 @@ public class IntermediateScript : MonoBehaviour
             if (!isabRandom)
                 this.StartCoroutine(StartingSound());
         }
-        if (GUI.Button(new Rect(BeginnerScri.widd, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetB) && !audio.isPlaying && !this.donttouch)
+        if (GUI.Button(new Rect(BeginnerScri.letterSpacing, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetB) && !audio.isPlaying && !this.donttouch)
         {
             first = 1;
             isbool = false;
@@ -1818,7 +1818,7 @@ public class IntermediateScript : MonoBehaviour
         }
         if (PlayerPrefs.GetInt("LanguageValue") == 1)
         {
-            if (GUI.Button(new Rect(BeginnerScri.widd * 2, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetC) && !audio.isPlaying && !this.donttouch)
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 2, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetC) && !audio.isPlaying && !this.donttouch)
             {
                 first = 2;
                 isbool = false;
@@ -1829,7 +1829,7 @@ public class IntermediateScript : MonoBehaviour
         }
         else if (PlayerPrefs.GetInt("LanguageValue") == 3)
         {
-            if (GUI.Button(new Rect(BeginnerScri.widd * 2.05f, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetC) && !audio.isPlaying && !this.donttouch)
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 2.05f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetC) && !audio.isPlaying && !this.donttouch)
             {
                 first = 2;
                 isbool = false;
@@ -1838,7 +1838,7 @@ public class IntermediateScript : MonoBehaviour
                     this.StartCoroutine(StartingSound());
             }
         }
-        else if (GUI.Button(new Rect(BeginnerScri.widd * 1.8f, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetC) && !audio.isPlaying && !this.donttouch)
+        else if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 1.8f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetC) && !audio.isPlaying && !this.donttouch)
         {
             first = 2;
             isbool = false;
@@ -1848,7 +1848,7 @@ public class IntermediateScript : MonoBehaviour
         }
         if (PlayerPrefs.GetInt("LanguageValue") == 2)
         {
-            if (GUI.Button(new Rect(BeginnerScri.widd * 2.55f, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetCHC) && !audio.isPlaying && !donttouch)
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 2.55f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetCHC) && !audio.isPlaying && !donttouch)
             {
                 first = 3;
                 isbool = false;
@@ -1858,7 +1858,7 @@ public class IntermediateScript : MonoBehaviour
             }
             // Both two-character Spanish letters map to index 3, so either button opens the same
             // round.
-            if (GUI.Button(new Rect(BeginnerScri.widd * 3.4f, BeginnerScri.hemity, BeginnerScri.widseq - 2, BeginnerScri.heit), "", AlbhabetCHH) && !audio.isPlaying && !donttouch)
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 3.4f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth - 2, BeginnerScri.letterHeight), "", AlbhabetCHH) && !audio.isPlaying && !donttouch)
             {
                 first = 3;
                 isbool = false;
@@ -1866,7 +1866,7 @@ public class IntermediateScript : MonoBehaviour
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
             }
-            if (GUI.Button(new Rect(BeginnerScri.widd * 4.1f, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetD) && !audio.isPlaying && !donttouch)
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 4.1f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetD) && !audio.isPlaying && !donttouch)
             {
                 first = 4;
                 isbool = false;
@@ -1876,59 +1876,59 @@ public class IntermediateScript : MonoBehaviour
             }
             // Locked letters have no audio or donttouch guard, so the gate opens even while sound
             // plays.
-            if (GUI.Button(new Rect(BeginnerScri.widd * 5, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetE))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 5, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetE))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 6, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetF))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 6, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetF))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 7, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetG))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 7, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetG))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 8, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetH))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 8, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetH))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 9, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetI))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 9, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetI))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 10, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetJ))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 10, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetJ))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 11, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetK))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 11, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetK))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 12, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetL))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 12, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetL))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 13.1f, BeginnerScri.hemity, BeginnerScri.widseq - 5, BeginnerScri.heit), "", AlbhabetLL1))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 13.1f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth - 5, BeginnerScri.letterHeight), "", AlbhabetLL1))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 14.1f, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetM))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 14.1f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetM))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 15, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetN))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 15, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetN))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 16, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetNN))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 16, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetNN))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 17, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetO))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 17, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetO))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 18, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetP))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 18, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetP))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 19, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetQ))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 19, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetQ))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 20, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetR))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 20, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetR))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 21, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetS))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 21, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetS))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 22, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetT))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 22, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetT))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 23, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetU))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 23, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetU))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 24, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetV))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 24, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetV))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 25, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetW))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 25, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetW))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 26, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetX))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 26, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetX))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 27, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetY))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 27, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetY))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 28, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetZ))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 28, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetZ))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
         }
         else
         {
             // Outside Spanish the free letters are 0–3, and every later letter is locked.
-            if (GUI.Button(new Rect(BeginnerScri.widd * 3, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetD) && !audio.isPlaying && !donttouch)
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 3, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetD) && !audio.isPlaying && !donttouch)
             {
                 first = 3;
                 isbool = false;
@@ -1936,49 +1936,49 @@ public class IntermediateScript : MonoBehaviour
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
             }
-            if (GUI.Button(new Rect(BeginnerScri.widd * 4, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetE))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 4, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetE))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 5, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetF))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 5, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetF))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 6, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetG))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 6, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetG))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 7, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetH))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 7, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetH))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 8, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetI))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 8, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetI))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 9, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetJ))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 9, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetJ))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 10, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetK))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 10, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetK))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 11, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetL))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 11, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetL))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 12, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetM))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 12, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetM))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 13, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetN))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 13, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetN))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 14, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetO))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 14, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetO))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 15, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetP))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 15, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetP))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 16, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetQ))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 16, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetQ))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 17, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetR))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 17, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetR))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 18, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetS))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 18, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetS))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 19, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetT))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 19, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetT))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 20, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetU))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 20, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetU))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 21, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetV))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 21, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetV))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 22, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetW))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 22, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetW))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 23, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetX))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 23, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetX))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 24, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetY))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 24, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetY))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 25, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", AlbhabetZ))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 25, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetZ))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
         }
     }
@@ -1991,18 +1991,18 @@ public class IntermediateScript : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("LanguageValue") == 2)
         {
-            BeginnerScri.widd = Screen.width / 29.4f;
-            BeginnerScri.widseq = 110 * width;
-            BeginnerScri.heit = 120 * height;
+            BeginnerScri.letterSpacing = Screen.width / 29.4f;
+            BeginnerScri.letterWidth = 110 * width;
+            BeginnerScri.letterHeight = 120 * height;
         }
         else
         {
-            BeginnerScri.widd = Screen.width / 27.05f;
-            BeginnerScri.widseq = 120 * width;
-            BeginnerScri.heit = 125 * height;
+            BeginnerScri.letterSpacing = Screen.width / 27.05f;
+            BeginnerScri.letterWidth = 120 * width;
+            BeginnerScri.letterHeight = 125 * height;
         }
-        BeginnerScri.hemity = Screen.height / 1.1f;
-        if (GUI.Button(new Rect(0, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetA) && !audio.isPlaying && !this.donttouch)
+        BeginnerScri.letterBarTop = Screen.height / 1.1f;
+        if (GUI.Button(new Rect(0, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetA) && !audio.isPlaying && !this.donttouch)
         {
             first = 0;
             isbool = false;
@@ -2010,7 +2010,7 @@ public class IntermediateScript : MonoBehaviour
             if (!isabRandom)
                 this.StartCoroutine(StartingSound());
         }
-        if (GUI.Button(new Rect(BeginnerScri.widd, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetB) && !audio.isPlaying && !this.donttouch)
+        if (GUI.Button(new Rect(BeginnerScri.letterSpacing, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetB) && !audio.isPlaying && !this.donttouch)
         {
             first = 1;
             isbool = false;
@@ -2020,7 +2020,7 @@ public class IntermediateScript : MonoBehaviour
         }
         if (PlayerPrefs.GetInt("LanguageValue") == 1)
         {
-            if (GUI.Button(new Rect(BeginnerScri.widd * 2, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetC) && !audio.isPlaying && !this.donttouch)
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 2, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetC) && !audio.isPlaying && !this.donttouch)
             {
                 first = 2;
                 isbool = false;
@@ -2031,7 +2031,7 @@ public class IntermediateScript : MonoBehaviour
         }
         else if (PlayerPrefs.GetInt("LanguageValue") == 3)
         {
-            if (GUI.Button(new Rect(BeginnerScri.widd * 2.05f, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetC) && !audio.isPlaying && !this.donttouch)
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 2.05f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetC) && !audio.isPlaying && !this.donttouch)
             {
                 first = 2;
                 isbool = false;
@@ -2040,7 +2040,7 @@ public class IntermediateScript : MonoBehaviour
                     this.StartCoroutine(StartingSound());
             }
         }
-        else if (GUI.Button(new Rect(BeginnerScri.widd * 1.8f, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetC) && !audio.isPlaying && !this.donttouch)
+        else if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 1.8f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetC) && !audio.isPlaying && !this.donttouch)
         {
             first = 2;
             isbool = false;
@@ -2050,7 +2050,7 @@ public class IntermediateScript : MonoBehaviour
         }
         if (PlayerPrefs.GetInt("LanguageValue") == 2)
         {
-            if (GUI.Button(new Rect(BeginnerScri.widd * 2.65f, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetCHC) && !audio.isPlaying && !donttouch)
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 2.65f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetCHC) && !audio.isPlaying && !donttouch)
             {
                 first = 3;
                 isbool = false;
@@ -2058,7 +2058,7 @@ public class IntermediateScript : MonoBehaviour
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
             }
-            if (GUI.Button(new Rect(BeginnerScri.widd * 3.4f, BeginnerScri.hemity, BeginnerScri.widseq - 2, BeginnerScri.heit), "", SAlbhabetCHH) && !audio.isPlaying && !donttouch)
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 3.4f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth - 2, BeginnerScri.letterHeight), "", SAlbhabetCHH) && !audio.isPlaying && !donttouch)
             {
                 first = 3;
                 isbool = false;
@@ -2066,7 +2066,7 @@ public class IntermediateScript : MonoBehaviour
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
             }
-            if (GUI.Button(new Rect(BeginnerScri.widd * 4.1f, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetD) && !audio.isPlaying && !donttouch)
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 4.1f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetD) && !audio.isPlaying && !donttouch)
             {
                 first = 4;
                 isbool = false;
@@ -2074,58 +2074,58 @@ public class IntermediateScript : MonoBehaviour
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
             }
-            if (GUI.Button(new Rect(BeginnerScri.widd * 5, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetE))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 5, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetE))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 6, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetF))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 6, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetF))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 7, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetG))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 7, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetG))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 8, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetH))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 8, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetH))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 9, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetI))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 9, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetI))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 10, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetJ))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 10, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetJ))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 11, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetK))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 11, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetK))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 12, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetL))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 12, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetL))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 13.1f, BeginnerScri.hemity, BeginnerScri.widseq - 5, BeginnerScri.heit), "", SAlbhabetLL1))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 13.1f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth - 5, BeginnerScri.letterHeight), "", SAlbhabetLL1))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 14.1f, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetM))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 14.1f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetM))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 15, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetN))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 15, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetN))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 16, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetNN))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 16, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetNN))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 17, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetO))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 17, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetO))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 18, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetP))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 18, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetP))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 19, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetQ))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 19, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetQ))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 20, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetR))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 20, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetR))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 21, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetS))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 21, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetS))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 22, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetT))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 22, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetT))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 23, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetU))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 23, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetU))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 24, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetV))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 24, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetV))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 25, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetW))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 25, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetW))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 26, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetX))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 26, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetX))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 27, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetY))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 27, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetY))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 28, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetZ))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 28, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetZ))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
         }
         else
         {
-            if (GUI.Button(new Rect(BeginnerScri.widd * 3, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetD) && !audio.isPlaying && !donttouch)
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 3, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetD) && !audio.isPlaying && !donttouch)
             {
                 first = 3;
                 isbool = false;
@@ -2133,49 +2133,49 @@ public class IntermediateScript : MonoBehaviour
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
             }
-            if (GUI.Button(new Rect(BeginnerScri.widd * 4, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetE))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 4, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetE))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 5, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetF))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 5, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetF))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 6, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetG))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 6, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetG))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 7, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetH))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 7, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetH))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 8, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetI))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 8, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetI))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 9, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetJ))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 9, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetJ))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 10, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetK))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 10, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetK))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 11, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetL))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 11, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetL))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 12, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetM))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 12, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetM))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 13, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetN))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 13, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetN))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 14, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetO))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 14, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetO))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 15, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetP))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 15, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetP))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 16, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetQ))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 16, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetQ))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 17, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetR))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 17, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetR))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 18, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetS))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 18, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetS))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 19, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetT))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 19, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetT))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 20, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetU))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 20, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetU))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 21, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetV))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 21, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetV))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 22, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetW))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 22, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetW))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 23, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetX))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 23, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetX))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 24, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetY))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 24, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetY))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
-            if (GUI.Button(new Rect(BeginnerScri.widd * 25, BeginnerScri.hemity, BeginnerScri.widseq, BeginnerScri.heit), "", SAlbhabetZ))
+            if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 25, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetZ))
                 this.paidString = "Please Buy full version of Tap n Learn ABC";
         }
     }
