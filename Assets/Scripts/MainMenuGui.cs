@@ -41,7 +41,7 @@ public class MainMenuGui : MonoBehaviour {
 	float width;
 	float height;
 	
-	private float counter=0;
+	private float pressTime=0;
 	
 	Rect serrect;
 	
@@ -130,7 +130,7 @@ public class MainMenuGui : MonoBehaviour {
 		
 		labelStyle=new GUIStyle();
 		
-		counter=0;
+		pressTime=0;
 		
 		// Button textures must be chosen before the first OnGUI. This call also saves the language
 		// resolved from the device, English when it is not Spanish or French.
@@ -389,7 +389,7 @@ public class MainMenuGui : MonoBehaviour {
 				Application.Quit ();
 				// Restores the exit texture after a delay, for platforms where Application.Quit
 				// returns without ending the app.
-				StartCoroutine(waitoneSecond2 ());
+				StartCoroutine(RestoreExitButton ());
 			}
 			
 			
@@ -456,13 +456,13 @@ public class MainMenuGui : MonoBehaviour {
 				if(serrect.Contains(Event.current.mousePosition))
 				{
 					settingButton.normal.background=settingHvr;
-					counter=Time.time;
+					pressTime=Time.time;
 					isAlert=true;
 				}
 			}
 			if(GUI.Button(serrect,string.Empty,settingButton))
 			{	
-				// The release ends the hold. The counter check further down then decides between
+				// The release ends the hold. The pressTime check further down then decides between
 				// hint and settings.
 				isAlert=false;
 				settingButton.normal.background=settingNrm;
@@ -710,7 +710,7 @@ public class MainMenuGui : MonoBehaviour {
 					}
 					// The scene change is delayed so the spoken name can start first. The
 					// coroutine waits a fixed 1.5 s rather than the clip length.
-					StartCoroutine (waitoneSecondPninja ());
+					StartCoroutine (LoadSlicingAfterPrompt ());
 					
 					
 					
@@ -780,7 +780,7 @@ public class MainMenuGui : MonoBehaviour {
 						audio.clip = tmpClip;
 						audio.Play ();
 					}
-					StartCoroutine (waitoneSecondP ());
+					StartCoroutine (LoadPuzzleAfterPrompt ());
 					
 					
 					
@@ -858,7 +858,7 @@ public class MainMenuGui : MonoBehaviour {
 					// Waits for audio.clip.length, so audio.clip must be set at this point. The
 					// clip assigned just above supplies it, or the clip from StartingSound if that
 					// load failed.
-					StartCoroutine (waitoneSecond ());
+					StartCoroutine (LoadAlphabetsAfterPrompt ());
 					
 					
 					
@@ -866,24 +866,24 @@ public class MainMenuGui : MonoBehaviour {
 				}
 				
 				
-				// Long press on settings: counter holds the time the press began. On release, a
+				// Long press on settings: pressTime holds the time the press began. On release, a
 				// hold shorter than 3 seconds shows the hint box and a longer one opens the
 				// settings scene.
 				if(isAlert)
 				{
 				}
-				else if(counter==0)
+				else if(pressTime==0)
 				{
 				}
-				else if(Time.time-counter<3){
-					// The counter is reset before the hint is shown, so no hold is pending until
+				else if(Time.time-pressTime<3){
+					// pressTime is reset before the hint is shown, so no hold is pending until
 					// the next press.
-					counter=0;
+					pressTime=0;
 					isAlertisdone=true;
 				}
 				else
 				{
-					counter=0;
+					pressTime=0;
 					
 					
 					Application.LoadLevel ("Setting Screen");
@@ -1084,7 +1084,7 @@ public class MainMenuGui : MonoBehaviour {
 	/// <summary>
 	/// Loads the alphabet scene after the prompt clip has played, then resets the button texture.
 	/// </summary>
-	IEnumerator waitoneSecond(){
+	IEnumerator LoadAlphabetsAfterPrompt(){
 		yield return new WaitForSeconds(audio.clip.length);
 		FlurryAgent.Instance.logEvent("Alphabet Screen Enter");
 		Application.LoadLevel("FirstAlphabet");
@@ -1095,7 +1095,7 @@ public class MainMenuGui : MonoBehaviour {
 			alphabet.normal.background = alphabetNrm;	}
 	
 	
-	IEnumerator waitoneSecondP(){
+	IEnumerator LoadPuzzleAfterPrompt(){
 		
 		// Spanish and French wait 1.0 s, English only 0.3 s, before the puzzle scene loads.
 		if(PlayerPrefs.GetInt("LanguageValue")==2 || PlayerPrefs.GetInt("LanguageValue")==3)
@@ -1117,7 +1117,7 @@ public class MainMenuGui : MonoBehaviour {
 	/// The delay allows the slicing prompt started by the cutter button to play before the scene
 	/// loads.
 	/// </summary>
-	IEnumerator waitoneSecondPninja(){
+	IEnumerator LoadSlicingAfterPrompt(){
 		yield return new WaitForSeconds (1.5f);
 		
 		FlurryAgent.Instance.logEvent("Ninja Screen Enter");
@@ -1149,7 +1149,7 @@ public class MainMenuGui : MonoBehaviour {
 	/// <summary>
 	/// Only restores the exit button's normal texture, 1.5 s after the exit press.
 	/// </summary>
-	IEnumerator waitoneSecond2(){
+	IEnumerator RestoreExitButton(){
 		
 		yield return new WaitForSeconds (1.5f);
 		exitBtn.normal.background=exitNrm;

@@ -37,14 +37,14 @@ public class SettingCSScript : MonoBehaviour
 	
 	string ParentStr;
 	string LabelStr;
-	string SuggetStr;
+	string SuggestStr;
 	string LanguageStr;
 	string EnglishStr;
 	string SpanishStr;
 	string FrenchStr;
 	string AudioStr;
-	string BackMoveStr;
-	string AutoPlayStr;
+	string AForStr;
+	string CapitalLetterStr;
 	
 	bool leftApp = false;
 	void Start ()
@@ -129,16 +129,16 @@ public class SettingCSScript : MonoBehaviour
 			// Alignment is restored right after the label because TextStyle is shared by every
 			// later label this frame.
 			TextStyle.alignment = TextAnchor.MiddleCenter;
-			GUI.Label(new Rect(Screen.width/1.39f,Screen.height/7.6f,440*width,180*height), SuggetStr,TextStyle);
+			GUI.Label(new Rect(Screen.width/1.39f,Screen.height/7.6f,440*width,180*height), SuggestStr,TextStyle);
 			TextStyle.alignment = TextAnchor.UpperLeft;
 		}
 		else if(PlayerPrefs.GetInt("LanguageValue")==2)
 		{
-			GUI.Label(new Rect(Screen.width/1.285f,Screen.height/6.2f,440*width,180*height), SuggetStr,TextStyle);
+			GUI.Label(new Rect(Screen.width/1.285f,Screen.height/6.2f,440*width,180*height), SuggestStr,TextStyle);
 		}
 		else
 		{
-			GUI.Label(new Rect(Screen.width/1.30f,Screen.height/6.3f,440*width,180*height), SuggetStr,TextStyle);
+			GUI.Label(new Rect(Screen.width/1.30f,Screen.height/6.3f,440*width,180*height), SuggestStr,TextStyle);
 		}
 		
 		TextStyle.fontSize = Screen.width/28;
@@ -222,7 +222,7 @@ public class SettingCSScript : MonoBehaviour
 			TextStyle.fontSize = Screen.width/32;
 		}
 		GUI.DrawTexture(new Rect(Screen.width/22,Screen.height/1.985f,Screen.width/1.9f,180*height),ButtonBGTex);
-		GUI.Label(new Rect(Screen.width/14,Screen.height/1.90f,440*width,180*height), BackMoveStr,TextStyle);
+		GUI.Label(new Rect(Screen.width/14,Screen.height/1.90f,440*width,180*height), AForStr,TextStyle);
 		
 		TextStyle.fontSize = Screen.width/46;
 		if(GUI.Button(new Rect(Screen.width/2,Screen.height/1.86f,70*width,80*height), string.Empty,CheckBoxBack))
@@ -243,7 +243,7 @@ public class SettingCSScript : MonoBehaviour
 		
 		TextStyle.fontSize = Screen.width/28;
 		GUI.DrawTexture(new Rect(Screen.width/22,Screen.height/1.6f,Screen.width/1.9f,180*height),ButtonBGTex);
-		GUI.Label(new Rect(Screen.width/14,Screen.height/1.54f,440*width,180*height), AutoPlayStr,TextStyle);
+		GUI.Label(new Rect(Screen.width/14,Screen.height/1.54f,440*width,180*height), CapitalLetterStr,TextStyle);
 		TextStyle.fontSize = Screen.width/46;
 		if(GUI.Button(new Rect(Screen.width/2,Screen.height/1.52f,70*width,80*height), string.Empty,CheckBoxAuto))
 		{
@@ -363,14 +363,14 @@ public class SettingCSScript : MonoBehaviour
 			LanguageBtnSpn.normal.background = LanguageBtnNrm;
 			ParentStr = "Contrôle parental";
 			LabelStr = "Avez vous des améliorations à suggérer?";
-			SuggetStr = "Votre avis \nest important";
+			SuggestStr = "Votre avis \nest important";
 			LanguageStr = "Langue"; 
 			EnglishStr = "Anglais";  
 			FrenchStr = "Français"; 
 			SpanishStr = "Espagnol"; 
 			AudioStr = "L'audio"; 
-			BackMoveStr = "A Pour"; 
-			AutoPlayStr = "Majuscule";
+			AForStr = "A Pour"; 
+			CapitalLetterStr = "Majuscule";
 		}
 		else if(PlayerPrefs.GetInt("LanguageValue")==2)
 		{
@@ -379,14 +379,14 @@ public class SettingCSScript : MonoBehaviour
 			LanguageBtnSpn.normal.background = LanguageBtnHvr;
 			ParentStr = "El control paterno";
 			LabelStr = "¿Qué más podemos hacer para mejorar?";
-			SuggetStr = "Sugerir";
+			SuggestStr = "Sugerir";
 			LanguageStr = "Idioma"; 
 			EnglishStr = "Inglés";  
 			FrenchStr = "Francés"; 
 			SpanishStr = "Español";
 			AudioStr = "Audio";
-			BackMoveStr = "A Para";
-			AutoPlayStr = "Mayúscula";
+			AForStr = "A Para";
+			CapitalLetterStr = "Mayúscula";
 		}
 		else
 		{
@@ -395,14 +395,14 @@ public class SettingCSScript : MonoBehaviour
 			LanguageBtnSpn.normal.background = LanguageBtnNrm;
 			ParentStr = "Parental Control";
 			LabelStr = "What else we can do to improve?";
-			SuggetStr = "Suggest"; 
+			SuggestStr = "Suggest"; 
 			LanguageStr = "Language"; 
 			EnglishStr = "English";  
 			FrenchStr = "French"; 
 			SpanishStr = "Spanish";
 			AudioStr = "Audio"; 
-			BackMoveStr = "A For"; 
-			AutoPlayStr = "Capital Letter";
+			AForStr = "A For"; 
+			CapitalLetterStr = "Capital Letter";
 		}	
 		// Each option is first forced to its "on" code when unset, so a new install starts with
 		// all three checkboxes ticked.
