@@ -100,7 +100,7 @@ public class AdvancedScript : MonoBehaviour
     private int first = 0;
     
     private string wrongAns;
-    private bool isond;
+    private bool feedbackTimerStarted;
     private int second;
     private int third;
     private int fourth;
@@ -120,7 +120,7 @@ public class AdvancedScript : MonoBehaviour
     private int NinethRandm;
     private int TextureRandm;
     public Font myfont;
-    private string substr2Randm;
+    private string tappedLetter;
     private Texture2D firstTexture;
     private Texture2D secondTexture;
     private Texture2D thirdTexture;
@@ -132,8 +132,8 @@ public class AdvancedScript : MonoBehaviour
     private Texture2D ninethTexture;
     private bool animationstart;
     private bool running;
-    private bool isbool;
-    private bool isboolOne;
+    private bool roundDealt;
+    private bool nextTapped;
     private bool isabRandom;
     private bool isWrongAns;
     public GUIStyle rightImage;
@@ -152,7 +152,7 @@ public class AdvancedScript : MonoBehaviour
     private string morevalueable;
     private string morevalueablea;
     private string moreValueableAudio;
-    private string rightAnsAudio;
+    private string answerAudio;
     private string wrongAnsAudio;
     private object[] audioline;
     private string guialphabetstart;
@@ -658,9 +658,9 @@ public class AdvancedScript : MonoBehaviour
                     if (this.isabRandom)
                     {
                         this.bannerImage.normal.background = null;
-                        // isboolOne is set only by the Next tap, so the letter advances only after
+                        // nextTapped is set only by the Next tap, so the letter advances only after
                         // Next, not after a letter-bar switch.
-                        if (this.isboolOne)
+                        if (this.nextTapped)
                         {
                             if (PlayerPrefs.GetInt("LanguageValue") == 2)
                             {
@@ -682,8 +682,8 @@ public class AdvancedScript : MonoBehaviour
                                 this.first = 3;
                                 this.paidString = "as";
                             }
-                            this.isboolOne = false;
-                            this.isbool = false;
+                            this.nextTapped = false;
+                            this.roundDealt = false;
                         }
                         this.isabRandom = false;
                         StartCoroutine(this.StartingSound());
@@ -923,9 +923,9 @@ public class AdvancedScript : MonoBehaviour
             if (PlayerPrefs.GetInt("LanguageValue") == 2 && (this.first == 3 || this.first == 13))
                 this.TextStyle.fontSize = (int) (Screen.width / 4.5f);
             this.DrawOutline(new Rect(Screen.width / 6, Screen.height / 2.2f, 0f, 0f), this.AlphaString, this.TextStyle, Color.blue);
-            // A new round starts whenever isbool is false and no word animation is running. It
+            // A new round starts whenever roundDealt is false and no word animation is running. It
             // deals nine rows, picks one picture per row and one of the five layouts.
-            if (!this.isbool && !this.running)
+            if (!this.roundDealt && !this.running)
             {
                 this.guialphabetstart = string.Empty;
                 this.guialphabetlast = string.Empty;
@@ -948,7 +948,7 @@ public class AdvancedScript : MonoBehaviour
                 // Random.Range with int bounds excludes the upper bound, so TextureRandm is 0 to 4
                 // and randomTexture5 is reached only through the final else.
                 this.TextureRandm = UnityEngine.Random.Range(0, 5);
-                this.isbool = true;
+                this.roundDealt = true;
             }
             if (GUI.Button(new Rect(0f, 0f, 200f * this.width, 200f * this.height), string.Empty, this.backBtn))
                 Application.LoadLevel("PuzzleScreen");
@@ -979,9 +979,9 @@ public class AdvancedScript : MonoBehaviour
             if (this.isRightAns)
             {
                 GUI.Button(this.wrongImageRect, string.Empty, this.rightImage);
-                // isond becomes true one second into the feedback coroutine; until then each GUI
-                // pass can start another one.
-                if (!this.isond)
+                // feedbackTimerStarted becomes true one second into the feedback coroutine; until
+                // then each GUI pass can start another one.
+                if (!this.feedbackTimerStarted)
                     StartCoroutine(this.waitaSecondright());
             }
             if (this.isabRandom)
@@ -1027,7 +1027,7 @@ public class AdvancedScript : MonoBehaviour
                     // while a word animation is running.
                     if (GUI.Button(new Rect(Screen.width / 2.6f, Screen.height / 1.23f, 725f * this.width, 150f * this.height), string.Empty, (GUIStyle) string.Empty) && !this.running)
                     {
-                        this.isboolOne = true;
+                        this.nextTapped = true;
                         this.guialphabetstart = string.Empty;
                         this.guialphabetlast = string.Empty;
                         this.wrongAns = string.Empty;
@@ -1039,7 +1039,7 @@ public class AdvancedScript : MonoBehaviour
             if (this.isWrongAns)
             {
                 GUI.Button(this.wrongImageRect, string.Empty, this.wrongImage);
-                if (!this.isond)
+                if (!this.feedbackTimerStarted)
                     StartCoroutine(this.waitaSecond());
             }
             this.TextStyle.fontSize = this.ask;
@@ -1135,12 +1135,12 @@ public class AdvancedScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Shows the wrong-answer mark for 2.5 s in total. isond is set at once, which stops new
-    /// copies of this coroutine from being started.
+    /// Shows the wrong-answer mark for 2.5 s in total. feedbackTimerStarted is set at once, which
+    /// stops new copies of this coroutine from being started.
     /// </summary>
     public IEnumerator waitaSecond()
     {
-        this.isond = true;
+        this.feedbackTimerStarted = true;
         yield return new WaitForSeconds(1f);
         yield return new WaitForSeconds(1.5f);
         this.isWrongAns = false;
@@ -1149,7 +1149,7 @@ public class AdvancedScript : MonoBehaviour
     public IEnumerator waitaSecondright()
     {
         yield return new WaitForSeconds(1f);
-        this.isond = true;
+        this.feedbackTimerStarted = true;
         yield return new WaitForSeconds(1.5f);
         this.isRightAns = false;
     }
@@ -1289,23 +1289,23 @@ public class AdvancedScript : MonoBehaviour
         // The tapped letter is brought to the same case as AlphaString, which checkAlpbhabet sets
         // by the same rule (111 means upper, otherwise lower).
         if (PlayerPrefs.GetInt("LettergeValue") == 111)
-            this.substr2Randm = this.substr2Randm.ToUpper();
+            this.tappedLetter = this.tappedLetter.ToUpper();
         else
-            this.substr2Randm = this.substr2Randm.ToLower();
-        if (this.substr2Randm.Equals(this.AlphaString))
+            this.tappedLetter = this.tappedLetter.ToLower();
+        if (this.tappedLetter.Equals(this.AlphaString))
         {
             this.isRightAns = true;
             this.rightRandom();
             if (PlayerPrefs.GetInt("LanguageValue") == 3)
-                this.rightAnsAudio = this.BeginnerScri.Folder[3] + this.BeginnerScri.rightAnswerFr[this.RndValue];
+                this.answerAudio = this.BeginnerScri.Folder[3] + this.BeginnerScri.rightAnswerFr[this.RndValue];
             else if (PlayerPrefs.GetInt("LanguageValue") == 2)
-                this.rightAnsAudio = this.BeginnerScri.Folder[2] + this.BeginnerScri.rightAnswerEs[this.RndValue];
+                this.answerAudio = this.BeginnerScri.Folder[2] + this.BeginnerScri.rightAnswerEs[this.RndValue];
             else
-                this.rightAnsAudio = this.BeginnerScri.Folder[1] + this.BeginnerScri.rightAnswer[this.RndValue];
+                this.answerAudio = this.BeginnerScri.Folder[1] + this.BeginnerScri.rightAnswer[this.RndValue];
             // donttouch blocks the letter bar from the right answer until waitSomeTime clears it
             // after the word animation.
             this.donttouch = true;
-            this.clipAns = Resources.Load(this.rightAnsAudio) as AudioClip;
+            this.clipAns = Resources.Load(this.answerAudio) as AudioClip;
             if (this.clipAns)
             {
                 this.audio.clip = this.clipAns;
@@ -1320,12 +1320,12 @@ public class AdvancedScript : MonoBehaviour
         {
             this.wrongRandom();
             if (PlayerPrefs.GetInt("LanguageValue") == 3)
-                this.rightAnsAudio = this.BeginnerScri.Folder[3] + this.BeginnerScri.wrongAnswerFr[this.RndValue];
+                this.answerAudio = this.BeginnerScri.Folder[3] + this.BeginnerScri.wrongAnswerFr[this.RndValue];
             else if (PlayerPrefs.GetInt("LanguageValue") == 2)
-                this.rightAnsAudio = this.BeginnerScri.Folder[2] + this.BeginnerScri.wrongAnswerEs[this.RndValue];
+                this.answerAudio = this.BeginnerScri.Folder[2] + this.BeginnerScri.wrongAnswerEs[this.RndValue];
             else
-                this.rightAnsAudio = this.BeginnerScri.Folder[1] + this.BeginnerScri.wrongAnswer[this.RndValue];
-            this.clipAns = Resources.Load(this.rightAnsAudio) as AudioClip;
+                this.answerAudio = this.BeginnerScri.Folder[1] + this.BeginnerScri.wrongAnswer[this.RndValue];
+            this.clipAns = Resources.Load(this.answerAudio) as AudioClip;
             if (this.clipAns)
             {
                 this.audio.clip = this.clipAns;
@@ -1341,15 +1341,15 @@ public class AdvancedScript : MonoBehaviour
     /// </summary>
     private void ButtonClick(string[] words, int index)
     {
-        this.isond = false;
+        this.feedbackTimerStarted = false;
         if (!this.isWrongAns && !this.isabRandom)
         {
-            this.substr2Randm = words[index].Substring(0, 1);
+            this.tappedLetter = words[index].Substring(0, 1);
             // The Spanish two-character letters at indices 3 and 13 compare the first two
             // characters. The word tables for those letters need words at least two characters
             // long.
             if (PlayerPrefs.GetInt("LanguageValue") == 2 && (this.first == 3 || this.first == 13))
-                this.substr2Randm = words[index].Substring(0, 2);
+                this.tappedLetter = words[index].Substring(0, 2);
             StartCoroutine(this.SetRandomIs());
         }
     }
@@ -1629,8 +1629,8 @@ public class AdvancedScript : MonoBehaviour
         if (this.AlphabetButton(position, buttonWidth, style) && !this.audio.isPlaying && !this.donttouch)
         {
             this.first = index;
-            // Clearing isbool makes the next GUI pass deal a new round for the chosen letter.
-            this.isbool = false;
+            // Clearing roundDealt makes the next GUI pass deal a new round for the chosen letter.
+            this.roundDealt = false;
             this.isWrongAns = false;
             if (!this.isabRandom)
                 StartCoroutine(this.StartingSound());

@@ -100,7 +100,7 @@ public class IntermediateScript : MonoBehaviour
     private string ContinueStr;
     private int first;
     private string wrongAns;
-    private bool isond;
+    private bool feedbackTimerStarted;
     private int second;
     private int third;
     private int fourth;
@@ -122,8 +122,8 @@ public class IntermediateScript : MonoBehaviour
     private Texture2D sixthTexture;
     private bool animationstart;
     private bool running;
-    private bool isbool;
-    private bool isboolOne;
+    private bool roundDealt;
+    private bool nextTapped;
     private bool isabRandom;
     private bool isWrongAns;
     public GUIStyle backMain1;
@@ -140,13 +140,13 @@ public class IntermediateScript : MonoBehaviour
     private string morevalueable;
     private string morevalueablea;
     private string moreValueableAudio;
-    private string rightAnsAudio;
+    private string answerAudio;
     private string wrongAnsAudio;
     private object[] audioline;
     private string guialphabetstart;
     private string guialphabetmiddle;
     private string guialphabetlast;
-    private string substr2Randm;
+    private string tappedLetter;
     private double animationTime;
     private float timeFPS;
     private double animationTime1;
@@ -559,9 +559,9 @@ public class IntermediateScript : MonoBehaviour
                     if (isabRandom)
                     {
                         bannerImage.normal.background = null;
-                        // isboolOne is set only by the Next tap, so the letter advances only after
+                        // nextTapped is set only by the Next tap, so the letter advances only after
                         // a completed round, not when a new letter is picked from the bar.
-                        if (isboolOne)
+                        if (nextTapped)
                         {
                             // Spanish has five free letters (indices 0–4) and the others have four
                             // (0–3). At the last free letter, paidString is set instead of
@@ -580,10 +580,10 @@ public class IntermediateScript : MonoBehaviour
                                 else if (first == 3)
                                 { first = 3; paidString = "as"; }
                             }
-                            // Clearing isbool makes the next OnGUI pass build a fresh round for
+                            // Clearing roundDealt makes the next OnGUI pass build a fresh round for
                             // the new letter.
-                            isboolOne = false;
-                            isbool = false;
+                            nextTapped = false;
+                            roundDealt = false;
                         }
                         isabRandom = false;
                         // The intro and letter prompt are replayed for the letter that is now
@@ -841,9 +841,10 @@ public class IntermediateScript : MonoBehaviour
                 if (first == 3 || first == 13)
                     TextStyle.fontSize = (int)(Screen.width / 4.5f);
             DrawOutline(new Rect(Screen.width / 6, Screen.height / 2.2f, 0, 0), AlphaString, TextStyle, Color.blue);
-            // A new round is built once, when no round exists (isbool false) and no word playback
-            // is running. Setting isbool at the end keeps later OnGUI passes from reshuffling.
-            if (!isbool && !running)
+            // A new round is built once, when no round exists (roundDealt false) and no word
+            // playback is running. Setting roundDealt at the end keeps later OnGUI passes from
+            // reshuffling.
+            if (!roundDealt && !running)
             {
                 guialphabetstart = string.Empty;
                 guialphabetlast = string.Empty;
@@ -865,7 +866,7 @@ public class IntermediateScript : MonoBehaviour
                 // Gives 0–4 and picks the grid arrangement, so the correct picture (firstTexture)
                 // moves between cells from round to round.
                 TextureRandm = Random.Range(0, 5);
-                isbool = true;
+                roundDealt = true;
             }
             if (GUI.Button(new Rect(0, 0, 200 * width, 200 * height), "", backBtn))
                 Application.LoadLevel("PuzzleScreen");
@@ -896,9 +897,9 @@ public class IntermediateScript : MonoBehaviour
             if (isRightAns)
             {
                 GUI.Button(wrongImageRect, "", rightImage);
-                // isond becomes true one second into the coroutine, which stops a new coroutine
-                // from being started on each of the many OnGUI passes before then.
-                if (!isond)
+                // feedbackTimerStarted becomes true one second into the coroutine, which stops a
+                // new coroutine from being started on each of the many OnGUI passes before then.
+                if (!feedbackTimerStarted)
                     StartCoroutine(waitaSecondright());
             }
             if (this.isabRandom)
@@ -940,11 +941,11 @@ public class IntermediateScript : MonoBehaviour
                     GUI.Label(new Rect(Screen.width / 2, Screen.height / 1.17f, 0, 0), ContinueStr, TextStyle);
                     GUI.Label(new Rect(Screen.width / 1.6f, Screen.height / 1.23f, 160 * width, 120 * height), "", NextBtn);
                     // The Next hit area is wider than the drawn button and is ignored while
-                    // running is true. It sets isboolOne so that finishing the reverse pass
+                    // running is true. It sets nextTapped so that finishing the reverse pass
                     // advances to the next letter.
                     if (GUI.Button(new Rect(Screen.width / 2.6f, Screen.height / 1.23f, 725 * width, 150 * height), "", "") && !running)
                     {
-                        isboolOne = true;
+                        nextTapped = true;
                         guialphabetstart = string.Empty;
                         guialphabetlast = string.Empty;
                         wrongAns = string.Empty;
@@ -958,7 +959,7 @@ public class IntermediateScript : MonoBehaviour
                 GUI.Button(wrongImageRect, "", wrongImage);
                 // The wrong-answer cross clears after 2.5 s, and until then all picture taps are
                 // blocked by isWrongAns.
-                if (!isond)
+                if (!feedbackTimerStarted)
                     StartCoroutine(waitaSecond());
             }
             TextStyle.fontSize = this.ask;
@@ -1069,12 +1070,12 @@ public class IntermediateScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Setting isond at once stops re-launching this coroutine from OnGUI. The flag is cleared at
-    /// 2.5 s.
+    /// Setting feedbackTimerStarted at once stops re-launching this coroutine from OnGUI. The flag
+    /// is cleared at 2.5 s.
     /// </summary>
     public virtual IEnumerator waitaSecond()
     {
-        isond = true;
+        feedbackTimerStarted = true;
         yield return new WaitForSeconds(1.0f);
         yield return new WaitForSeconds(1.5f);
         isWrongAns = false;
@@ -1083,7 +1084,7 @@ public class IntermediateScript : MonoBehaviour
     public virtual IEnumerator waitaSecondright()
     {
         yield return new WaitForSeconds(1.0f);
-        isond = true;
+        feedbackTimerStarted = true;
         yield return new WaitForSeconds(1.5f);
         isRightAns = false;
     }
@@ -1389,22 +1390,22 @@ public class IntermediateScript : MonoBehaviour
         // The tapped picture's first letter is case-folded to match AlphaString, which uses the
         // same LettergeValue rule (111 means upper, otherwise lower).
         if (PlayerPrefs.GetInt("LettergeValue") == 111)
-            substr2Randm = substr2Randm.ToUpper();
+            tappedLetter = tappedLetter.ToUpper();
         else
-            substr2Randm = substr2Randm.ToLower();
-        if (substr2Randm.Equals(AlphaString))
+            tappedLetter = tappedLetter.ToLower();
+        if (tappedLetter.Equals(AlphaString))
         {
             isRightAns = true;
             rightRandom();
             if (PlayerPrefs.GetInt("LanguageValue") == 3)
-                this.rightAnsAudio = this.BeginnerScri.Folder[3] + this.BeginnerScri.rightAnswerFr[this.RndValue];
+                this.answerAudio = this.BeginnerScri.Folder[3] + this.BeginnerScri.rightAnswerFr[this.RndValue];
             else if (PlayerPrefs.GetInt("LanguageValue") == 2)
-                this.rightAnsAudio = this.BeginnerScri.Folder[2] + this.BeginnerScri.rightAnswerEs[this.RndValue];
+                this.answerAudio = this.BeginnerScri.Folder[2] + this.BeginnerScri.rightAnswerEs[this.RndValue];
             else
-                this.rightAnsAudio = this.BeginnerScri.Folder[1] + this.BeginnerScri.rightAnswer[this.RndValue];
+                this.answerAudio = this.BeginnerScri.Folder[1] + this.BeginnerScri.rightAnswer[this.RndValue];
             // donttouch locks the letter bar until the end of round in waitSomeTime.
             this.donttouch = true;
-            this.clipAns = Resources.Load(rightAnsAudio) as AudioClip;
+            this.clipAns = Resources.Load(answerAudio) as AudioClip;
             if (this.clipAns)
             {
                 audio.clip = this.clipAns;
@@ -1421,12 +1422,12 @@ public class IntermediateScript : MonoBehaviour
         {
             wrongRandom();
             if (PlayerPrefs.GetInt("LanguageValue") == 3)
-                this.rightAnsAudio = this.BeginnerScri.Folder[3] + this.BeginnerScri.wrongAnswerFr[this.RndValue];
+                this.answerAudio = this.BeginnerScri.Folder[3] + this.BeginnerScri.wrongAnswerFr[this.RndValue];
             else if (PlayerPrefs.GetInt("LanguageValue") == 2)
-                this.rightAnsAudio = this.BeginnerScri.Folder[2] + this.BeginnerScri.wrongAnswerEs[this.RndValue];
+                this.answerAudio = this.BeginnerScri.Folder[2] + this.BeginnerScri.wrongAnswerEs[this.RndValue];
             else
-                this.rightAnsAudio = this.BeginnerScri.Folder[1] + this.BeginnerScri.wrongAnswer[this.RndValue];
-            this.clipAns = Resources.Load(this.rightAnsAudio) as AudioClip;
+                this.answerAudio = this.BeginnerScri.Folder[1] + this.BeginnerScri.wrongAnswer[this.RndValue];
+            this.clipAns = Resources.Load(this.answerAudio) as AudioClip;
             if (this.clipAns)
             {
                 audio.clip = this.clipAns;
@@ -1439,75 +1440,76 @@ public class IntermediateScript : MonoBehaviour
 
     public virtual void FirstButtonClick()
     {
-        // isond is reset so the tapped-feedback coroutine can be launched once for this tap.
-        isond = false;
+        // feedbackTimerStarted is reset so the tapped-feedback coroutine can be launched once for
+        // this tap.
+        feedbackTimerStarted = false;
         // Taps are ignored during wrong-answer feedback and during the correct-answer banner.
         if (!isWrongAns && !isabRandom)
         {
             // Only the first character of the picture word is compared. For Spanish letters 3 and
             // 13, two characters are taken to match the two-character letter.
-            substr2Randm = firstStringIn[FirstRandm].Substring(0, 1);
+            tappedLetter = firstStringIn[FirstRandm].Substring(0, 1);
             if (PlayerPrefs.GetInt("LanguageValue") == 2)
                 if (first == 3 || first == 13)
-                    substr2Randm = firstStringIn[FirstRandm].Substring(0, 2);
+                    tappedLetter = firstStringIn[FirstRandm].Substring(0, 2);
             StartCoroutine(SetRandomIs());
         }
     }
     public virtual void SecondButtonClick()
     {
-        isond = false;
+        feedbackTimerStarted = false;
         if (!isWrongAns && !isabRandom)
         {
-            substr2Randm = secondStringIn[SecondRandm].Substring(0, 1);
+            tappedLetter = secondStringIn[SecondRandm].Substring(0, 1);
             if (PlayerPrefs.GetInt("LanguageValue") == 2)
                 if (first == 3 || first == 13)
-                    substr2Randm = secondStringIn[SecondRandm].Substring(0, 2);
+                    tappedLetter = secondStringIn[SecondRandm].Substring(0, 2);
             StartCoroutine(SetRandomIs());
         }
     }
 
     public virtual void ThirdButtonClick()
     {
-        isond = false;
+        feedbackTimerStarted = false;
         if (!isWrongAns && !isabRandom)
         {
-            substr2Randm = thirdStringIn[ThirdRandm].Substring(0, 1);
+            tappedLetter = thirdStringIn[ThirdRandm].Substring(0, 1);
             if (PlayerPrefs.GetInt("LanguageValue") == 2)
                 if (first == 3 || first == 13)
-                    substr2Randm = thirdStringIn[ThirdRandm].Substring(0, 2);
+                    tappedLetter = thirdStringIn[ThirdRandm].Substring(0, 2);
             StartCoroutine(SetRandomIs());
         }
     }
 
     public virtual void FourthButtonClick()
     {
-        isond = false;
+        feedbackTimerStarted = false;
         if (!isWrongAns && !isabRandom)
         {
-            substr2Randm = fourthStringIn[FourthRandm].Substring(0, 1);
+            tappedLetter = fourthStringIn[FourthRandm].Substring(0, 1);
             if (PlayerPrefs.GetInt("LanguageValue") == 2)
                 if (first == 3 || first == 13)
-                    substr2Randm = fourthStringIn[FourthRandm].Substring(0, 2);
+                    tappedLetter = fourthStringIn[FourthRandm].Substring(0, 2);
             StartCoroutine(SetRandomIs());
         }
     }
 
     public virtual void FifthButtonClick()
     {
-        isond = false;
+        feedbackTimerStarted = false;
         if (!isWrongAns && !isabRandom)
         {
-            substr2Randm = fifthStringIn[FifthRandm].Substring(0, 1);
+            tappedLetter = fifthStringIn[FifthRandm].Substring(0, 1);
             if (PlayerPrefs.GetInt("LanguageValue") == 2)
                 if (first == 3 || first == 13)
-                    substr2Randm = fifthStringIn[FifthRandm].Substring(0, 2);
+                    tappedLetter = fifthStringIn[FifthRandm].Substring(0, 2);
             StartCoroutine(SetRandomIs());
         }
     }
 
     public virtual void SixthButtonClick()
     {
-        isond = false;
+        feedbackTimerStarted = false;
         if (!isWrongAns && !isabRandom)
         {
             string Substr = null;
@@ -1515,7 +1517,7 @@ public class IntermediateScript : MonoBehaviour
             if (PlayerPrefs.GetInt("LanguageValue") == 2)
                 if (first == 3 || first == 13)
                     Substr = sixthStringIn[SixthRandm].Substring(0, 2);
-            substr2Randm = Substr;
+            tappedLetter = Substr;
             StartCoroutine(SetRandomIs());
         }
     }
@@ -1801,7 +1803,7 @@ public class IntermediateScript : MonoBehaviour
         if (GUI.Button(new Rect(0, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetA) && !audio.isPlaying && !this.donttouch)
         {
             first = 0;
-            isbool = false;
+            roundDealt = false;
             isWrongAns = false;
             // During a correct-answer state the intro is not replayed here, because finishing the
             // reverse banner starts it instead.
@@ -1811,7 +1813,7 @@ public class IntermediateScript : MonoBehaviour
         if (GUI.Button(new Rect(BeginnerScri.letterSpacing, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetB) && !audio.isPlaying && !this.donttouch)
         {
             first = 1;
-            isbool = false;
+            roundDealt = false;
             isWrongAns = false;
             if (!isabRandom)
                 this.StartCoroutine(StartingSound());
@@ -1821,7 +1823,7 @@ public class IntermediateScript : MonoBehaviour
             if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 2, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetC) && !audio.isPlaying && !this.donttouch)
             {
                 first = 2;
-                isbool = false;
+                roundDealt = false;
                 isWrongAns = false;
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
@@ -1832,7 +1834,7 @@ public class IntermediateScript : MonoBehaviour
             if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 2.05f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetC) && !audio.isPlaying && !this.donttouch)
             {
                 first = 2;
-                isbool = false;
+                roundDealt = false;
                 isWrongAns = false;
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
@@ -1841,7 +1843,7 @@ public class IntermediateScript : MonoBehaviour
         else if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 1.8f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetC) && !audio.isPlaying && !this.donttouch)
         {
             first = 2;
-            isbool = false;
+            roundDealt = false;
             isWrongAns = false;
             if (!isabRandom)
                 this.StartCoroutine(StartingSound());
@@ -1851,7 +1853,7 @@ public class IntermediateScript : MonoBehaviour
             if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 2.55f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetCHC) && !audio.isPlaying && !donttouch)
             {
                 first = 3;
-                isbool = false;
+                roundDealt = false;
                 isWrongAns = false;
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
@@ -1861,7 +1863,7 @@ public class IntermediateScript : MonoBehaviour
             if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 3.4f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth - 2, BeginnerScri.letterHeight), "", AlbhabetCHH) && !audio.isPlaying && !donttouch)
             {
                 first = 3;
-                isbool = false;
+                roundDealt = false;
                 isWrongAns = false;
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
@@ -1869,7 +1871,7 @@ public class IntermediateScript : MonoBehaviour
             if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 4.1f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetD) && !audio.isPlaying && !donttouch)
             {
                 first = 4;
-                isbool = false;
+                roundDealt = false;
                 isWrongAns = false;
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
@@ -1931,7 +1933,7 @@ public class IntermediateScript : MonoBehaviour
             if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 3, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", AlbhabetD) && !audio.isPlaying && !donttouch)
             {
                 first = 3;
-                isbool = false;
+                roundDealt = false;
                 isWrongAns = false;
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
@@ -2005,7 +2007,7 @@ public class IntermediateScript : MonoBehaviour
         if (GUI.Button(new Rect(0, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetA) && !audio.isPlaying && !this.donttouch)
         {
             first = 0;
-            isbool = false;
+            roundDealt = false;
             isWrongAns = false;
             if (!isabRandom)
                 this.StartCoroutine(StartingSound());
@@ -2013,7 +2015,7 @@ public class IntermediateScript : MonoBehaviour
         if (GUI.Button(new Rect(BeginnerScri.letterSpacing, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetB) && !audio.isPlaying && !this.donttouch)
         {
             first = 1;
-            isbool = false;
+            roundDealt = false;
             isWrongAns = false;
             if (!isabRandom)
                 this.StartCoroutine(StartingSound());
@@ -2023,7 +2025,7 @@ public class IntermediateScript : MonoBehaviour
             if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 2, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetC) && !audio.isPlaying && !this.donttouch)
             {
                 first = 2;
-                isbool = false;
+                roundDealt = false;
                 isWrongAns = false;
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
@@ -2034,7 +2036,7 @@ public class IntermediateScript : MonoBehaviour
             if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 2.05f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetC) && !audio.isPlaying && !this.donttouch)
             {
                 first = 2;
-                isbool = false;
+                roundDealt = false;
                 isWrongAns = false;
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
@@ -2043,7 +2045,7 @@ public class IntermediateScript : MonoBehaviour
         else if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 1.8f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetC) && !audio.isPlaying && !this.donttouch)
         {
             first = 2;
-            isbool = false;
+            roundDealt = false;
             isWrongAns = false;
             if (!isabRandom)
                 this.StartCoroutine(StartingSound());
@@ -2053,7 +2055,7 @@ public class IntermediateScript : MonoBehaviour
             if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 2.65f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetCHC) && !audio.isPlaying && !donttouch)
             {
                 first = 3;
-                isbool = false;
+                roundDealt = false;
                 isWrongAns = false;
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
@@ -2061,7 +2063,7 @@ public class IntermediateScript : MonoBehaviour
             if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 3.4f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth - 2, BeginnerScri.letterHeight), "", SAlbhabetCHH) && !audio.isPlaying && !donttouch)
             {
                 first = 3;
-                isbool = false;
+                roundDealt = false;
                 isWrongAns = false;
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
@@ -2069,7 +2071,7 @@ public class IntermediateScript : MonoBehaviour
             if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 4.1f, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetD) && !audio.isPlaying && !donttouch)
             {
                 first = 4;
-                isbool = false;
+                roundDealt = false;
                 isWrongAns = false;
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
@@ -2128,7 +2130,7 @@ public class IntermediateScript : MonoBehaviour
             if (GUI.Button(new Rect(BeginnerScri.letterSpacing * 3, BeginnerScri.letterBarTop, BeginnerScri.letterWidth, BeginnerScri.letterHeight), "", SAlbhabetD) && !audio.isPlaying && !donttouch)
             {
                 first = 3;
-                isbool = false;
+                roundDealt = false;
                 isWrongAns = false;
                 if (!isabRandom)
                     this.StartCoroutine(StartingSound());
