@@ -229,7 +229,7 @@ public class AdvancedScript : MonoBehaviour
     private int randomQue;
     private AudioClip ComplClip;
     private AudioClip startClip;
-    private int randomSnd11;
+    private int startSoundIndex;
     private string startClipPath;
     private AudioClip startClipAlp;
     private string startClipAlpPath;
@@ -381,14 +381,13 @@ public class AdvancedScript : MonoBehaviour
         // The greeting index is drawn against the English list length and then reused for the
         // French and Spanish lists. Those lists must therefore be at least as long as
         // StartSoundSel.
-        this.randomSnd11 = UnityEngine.Random.Range(0, this.BeginnerScri.StartSoundSel.Length);
-        string startClipPath;
+        this.startSoundIndex = UnityEngine.Random.Range(0, this.BeginnerScri.StartSoundSel.Length);
         if (PlayerPrefs.GetInt("LanguageValue") == 3)
-            startClipPath = this.BeginnerScri.Folder[3] + this.BeginnerScri.StartSoundSelFrr[this.randomSnd11];
+            startClipPath = this.BeginnerScri.Folder[3] + this.BeginnerScri.StartSoundSelFrr[this.startSoundIndex];
         else if (PlayerPrefs.GetInt("LanguageValue") == 2)
-            startClipPath = this.BeginnerScri.Folder[2] + this.BeginnerScri.StartSoundSelSpp[this.randomSnd11];
+            startClipPath = this.BeginnerScri.Folder[2] + this.BeginnerScri.StartSoundSelSpp[this.startSoundIndex];
         else
-            startClipPath = this.BeginnerScri.Folder[1] + this.BeginnerScri.StartSoundSel[this.randomSnd11];
+            startClipPath = this.BeginnerScri.Folder[1] + this.BeginnerScri.StartSoundSel[this.startSoundIndex];
         this.startClip = Resources.Load(startClipPath) as AudioClip;
         if (this.startClip)
         {

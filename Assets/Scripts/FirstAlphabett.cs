@@ -303,10 +303,9 @@ public class FirstAlphabett : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		// The local is always true, so the block runs exactly when renderonoff is true, meaning a
-		// letter was pressed during the last OnGUI.
-		bool animated = true;
-		if(renderonoff == animated)
+		// The block runs exactly when renderonoff is true, meaning a letter was pressed during the
+		// last OnGUI.
+		if(renderonoff)
 		{
 			// The counter is stored before the scene load below, so increments from this press
 			// carry over.

@@ -211,7 +211,7 @@ public class IntermediateScript : MonoBehaviour
     private int randomQue;
     private AudioClip ComplClip;
     private AudioClip startClip;
-    private int randomSnd11;
+    private int startSoundIndex;
     private string startClipPath;
     private AudioClip startClipAlp;
     private string startClipAlpPath;
@@ -273,15 +273,15 @@ public class IntermediateScript : MonoBehaviour
         // Random.Range with ints excludes the upper bound, so the index always falls inside
         // StartSoundSel. The same index is then used for the French and Spanish arrays, which must
         // be at least as long as StartSoundSel.
-        randomSnd11 = Random.Range(0, BeginnerScri.StartSoundSel.Length);
+        startSoundIndex = Random.Range(0, BeginnerScri.StartSoundSel.Length);
         // LanguageValue 3 selects French, 2 selects Spanish, and anything else selects English.
         // Folder[1..3] holds the matching resource folder prefix.
         if (PlayerPrefs.GetInt("LanguageValue") == 3)
-            startClipPath = BeginnerScri.Folder[3] + BeginnerScri.StartSoundSelFrr[randomSnd11];
+            startClipPath = BeginnerScri.Folder[3] + BeginnerScri.StartSoundSelFrr[startSoundIndex];
         else if (PlayerPrefs.GetInt("LanguageValue") == 2)
-            startClipPath = BeginnerScri.Folder[2] + BeginnerScri.StartSoundSelSpp[randomSnd11];
+            startClipPath = BeginnerScri.Folder[2] + BeginnerScri.StartSoundSelSpp[startSoundIndex];
         else
-            startClipPath = BeginnerScri.Folder[1] + BeginnerScri.StartSoundSel[randomSnd11];
+            startClipPath = BeginnerScri.Folder[1] + BeginnerScri.StartSoundSel[startSoundIndex];
         startClip = Resources.Load(startClipPath) as AudioClip;
         if (startClip)
         {
