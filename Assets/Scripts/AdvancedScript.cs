@@ -583,7 +583,7 @@ public class AdvancedScript : MonoBehaviour
             // last frame change.
             this.timeFPS = 1f / Time.deltaTime;
             this.animationTime += 1f / this.timeFPS;
-                        this.backMain1.normal.background = (Texture2D) this.textureAniArray[this.frame];
+            this.backMain1.normal.background = (Texture2D) this.textureAniArray[this.frame];
             // A frame advances once frameLimit seconds have passed. Only one frame is advanced per
             // Update, so slow frames stretch the animation rather than skip frames.
             if (!(this.animationTime < this.frameLimit))
@@ -613,7 +613,7 @@ public class AdvancedScript : MonoBehaviour
         {
             this.timeFPS1 = 1f / Time.deltaTime;
             this.animationTime1 += 1f / this.timeFPS1;
-                        this.bannerImage.normal.background = (Texture2D) this.realAniArray[this.frame1];
+            this.bannerImage.normal.background = (Texture2D) this.realAniArray[this.frame1];
             if (!(this.animationTime1 < this.frameLimit1))
             {
                 this.frame1++;
@@ -643,7 +643,7 @@ public class AdvancedScript : MonoBehaviour
             this.NextBtn.normal.background = null;
             this.timeFPS2 = 1f / Time.deltaTime;
             this.animationTime2 += 1f / this.timeFPS2;
-                        this.bannerImage.normal.background = (Texture2D) this.reversAniArray[this.TotalFrame2];
+            this.bannerImage.normal.background = (Texture2D) this.reversAniArray[this.TotalFrame2];
             if (!(this.animationTime2 < this.frameLimit2))
             {
                 // TotalFrame2 is both the frame index and the countdown. With 10 frames it shows
