@@ -1024,7 +1024,7 @@ public class AdvancedScript : MonoBehaviour
                     GUI.Label(new Rect(Screen.width / 1.6f, Screen.height / 1.23f, 160f * this.width, 120f * this.height), string.Empty, this.NextBtn);
                     // The invisible tap area covers both the caption and the arrow. It is ignored
                     // while a word animation is running.
-                    if (GUI.Button(new Rect(Screen.width / 2.6f, Screen.height / 1.23f, 725f * this.width, 150f * this.height), string.Empty, (GUIStyle) string.Empty) && !this.running)
+                    if (GUI.Button(new Rect(Screen.width / 2.6f, Screen.height / 1.23f, 725f * this.width, 150f * this.height), string.Empty, string.Empty) && !this.running)
                     {
                         this.nextTapped = true;
                         this.guialphabetstart = string.Empty;
@@ -1447,8 +1447,8 @@ public class AdvancedScript : MonoBehaviour
             // While Next is shown, the bottom row of cells (indices 6 to 8) is drawn as labels, so
             // a tap near the Next area does not also count as a pick.
             if (i >= 6 && !string.IsNullOrEmpty(this.ContinueStr))
-                GUI.Label(rects[i], choiceTexture, (GUIStyle) string.Empty);
-            else if (GUI.Button(rects[i], choiceTexture, (GUIStyle) string.Empty) && !this.isWrongAns && !this.isRightAns)
+                GUI.Label(rects[i], choiceTexture, string.Empty);
+            else if (GUI.Button(rects[i], choiceTexture, string.Empty) && !this.isWrongAns && !this.isRightAns)
             {
                 // The feedback mark is drawn over the cell that was tapped.
                 this.wrongImageRect = rects[i];
